@@ -102,6 +102,35 @@ public class BLBehaviourLibrary
 	}
 
 	/// <summary>
+	/// The ids of the actions and decorators of MOB_Unused under the names its Set forwards use;
+	/// each value is the ActionType or DecoratorType value of the same node.
+	/// </summary>
+	public enum BehaviourLibraryGuids 
+	{
+		AI_SPAWN_CHILD_GUID = 15,
+		AI_JUMP_TOWARD_TARGET_GUID = 16,
+		AI_DRAGON_SEEK_TARGET_GUID = 17,
+		AI_JUMP_GUID = 18,
+		AI_FLY_RANDOM_DIR_HORISONTAL_GUID = 19,
+		AI_SEEK_PLAYER_GUID = 20,
+		AI_DRAGON_SEEK_PLAYER_GUID = 21,
+		AI_PET_EXPERIENCE_GUID = 22,
+		AI_PET_LOSE_EXPERIENCE_GUID = 23,
+		AI_FACE_PLAYER_GUID = 24,
+		D_IF_WHILE_NOT_CREATIVE_GUID = 34,
+		D_IF_WHILE_TARGET_IS_PLAYER_GUID = 35,
+		D_IF_WHILE_TARGET_NOT_PLAYER_GUID = 36,
+		D_IF_WHILE_NOT_ANGRY_GUID = 37,
+		D_IF_IF_CAN_ATTACK_GUID = 38,
+		D_IF_WHILE_PLAYER_IN_RANGE_GUID = 39,
+		D_IF_WHILE_PLAYER_NOT_IN_RANGE_GUID = 40,
+		D_IF_IF_MOB_HIGH_GUID = 41,
+		D_IF_IF_TARGET_HIGH_GUID = 42,
+		D_IF_IF_PLAYER_HIGH_GUID = 43,
+		D_IF_WHILE_NOT_HIT_GUID = 44
+	}
+
+	/// <summary>
 	/// The numeric order is the lookup order in both tables. The MOB_, HORSE_ and DECORATION_
 	/// prefixes follow the C0, C1 and C2 class groups.
 	/// </summary>

@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using BLBehaviourLibrary;
 using UnityEngine;
 
 public partial class BTBehaviourLibraryC0T15 : Tree

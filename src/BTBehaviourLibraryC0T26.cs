@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Elements;
 
 public partial class BTBehaviourLibraryC0T26 : Tree
 {

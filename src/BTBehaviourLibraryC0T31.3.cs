@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.AgentProperties;
 using UnityEngine;
 
 public partial class BTBehaviourLibraryC0T31 : Tree

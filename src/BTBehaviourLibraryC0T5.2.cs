@@ -1,12 +1,5 @@
 using System;
-using Random = UnityEngine.Random;
-using Vector3 = UnityEngine.Vector3;
-using Quaternion = UnityEngine.Quaternion;
-using Time = UnityEngine.Time;
-using Behave.Code.Data;
 using Behave.Runtime;
-using Behave.Code;
-using Object = UnityEngine.Object;
 
 
 public partial class BTBehaviourLibraryC0T5 : Tree {

@@ -9,7 +9,7 @@ using Behave.Runtime;
 /// ResetX. If those are missing, it falls back to a BehaveResult property named X. Each name is
 /// tied to a fixed integer node id written as a literal in its block.
 /// </summary>
-public class BTBehaviourLibraryC0T5 : Tree
+public partial class BTBehaviourLibraryC0T5 : Tree
 {
 
     /// <summary>

@@ -1,6 +1,5 @@
 using Behave.Runtime;
 
-using Behave;
 
 public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
 {
