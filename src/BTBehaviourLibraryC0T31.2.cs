@@ -6,7 +6,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
     /// <summary>
     /// Dispatches one tick of a node to its handler. Each case in the switch follows the same
     /// order. During init, one init handler runs: the full-signature hook, else the sender-only
-    /// hook, else the agent's own Init method. Only a Running result from init returns early. Any
+    /// hook, else the agent's own Init method. Only an init Failure returns Failure at once. Any
     /// other init result is dropped, and the same call goes straight on to the tick handlers. Those
     /// are tried in the order full-signature hook, sender-only hook, parameterless hook, then the
     /// agent's own Tick method, and the first non-null one decides the result. Ids with no case, or
@@ -38,29 +38,29 @@ public partial class BTBehaviourLibraryC0T31 : Tree
                     // agent's own init method. The init chain has no parameterless variant.
                     if (AIFSpawnChild != null)
                     {
-                        // Only Running ends the tick here. Success or Failure from init is
+                        // Only Failure ends the tick, with Failure. Success or Running from init is
                         // ignored, and the tick handlers still run in the same call, so their
                         // result is the one the tree sees.
-                        if (AIFSpawnChild(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFSpawnChild(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             // Reset before every return so no stale node id remains once control
                             // goes back to the tree.
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSSpawnChild != null)
                     {
-                        if (AIFSSpawnChild(sender) == BehaveResult.Running)
+                        if (AIFSSpawnChild(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitSpawnChildAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitSpawnChildAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The tick chain is a series of independent ifs with early returns, so the first
@@ -104,27 +104,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
                 // Init handlers run only on the node's first tick.
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFJumpTowardTarget != null)
                     {
-                        if (AIFJumpTowardTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFJumpTowardTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSJumpTowardTarget != null)
                     {
-                        if (AIFSJumpTowardTarget(sender) == BehaveResult.Running)
+                        if (AIFSJumpTowardTarget(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitJumpTowardTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitJumpTowardTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -158,30 +158,30 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 17:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFDragonSeekTarget != null)
                     {
-                        if (AIFDragonSeekTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFDragonSeekTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSDragonSeekTarget != null)
                     {
-                        if (AIFSDragonSeekTarget(sender) == BehaveResult.Running)
+                        if (AIFSDragonSeekTarget(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDragonSeekTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDragonSeekTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
-                // The first non-null tick handler decides the result. A non-Running init result
+                // The first non-null tick handler decides the result. A non-Failure init result
                 // does not change it.
                 if (ATFDragonSeekTarget != null)
                 {
@@ -213,27 +213,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 18:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFJump != null)
                     {
-                        if (AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSJump != null)
                     {
-                        if (AIFSJump(sender) == BehaveResult.Running)
+                        if (AIFSJump(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitJumpAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitJumpAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -268,27 +268,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 19:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFFlyRandomDirHorisontal != null)
                     {
-                        if (AIFFlyRandomDirHorisontal(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFFlyRandomDirHorisontal(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSFlyRandomDirHorisontal != null)
                     {
-                        if (AIFSFlyRandomDirHorisontal(sender) == BehaveResult.Running)
+                        if (AIFSFlyRandomDirHorisontal(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitFlyRandomDirHorisontalAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitFlyRandomDirHorisontalAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -322,27 +322,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 20:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFSeekPlayer != null)
                     {
-                        if (AIFSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSSeekPlayer != null)
                     {
-                        if (AIFSSeekPlayer(sender) == BehaveResult.Running)
+                        if (AIFSSeekPlayer(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitSeekPlayerAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitSeekPlayerAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -376,27 +376,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 21:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFDragonSeekPlayer != null)
                     {
-                        if (AIFDragonSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFDragonSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSDragonSeekPlayer != null)
                     {
-                        if (AIFSDragonSeekPlayer(sender) == BehaveResult.Running)
+                        if (AIFSDragonSeekPlayer(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDragonSeekPlayerAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDragonSeekPlayerAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -430,27 +430,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 22:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFPetExperience != null)
                     {
-                        if (AIFPetExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFPetExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSPetExperience != null)
                     {
-                        if (AIFSPetExperience(sender) == BehaveResult.Running)
+                        if (AIFSPetExperience(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitPetExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitPetExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -484,27 +484,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 23:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFPetLoseExperience != null)
                     {
-                        if (AIFPetLoseExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFPetLoseExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSPetLoseExperience != null)
                     {
-                        if (AIFSPetLoseExperience(sender) == BehaveResult.Running)
+                        if (AIFSPetLoseExperience(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitPetLoseExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitPetLoseExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -539,27 +539,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 24:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (AIFFacePlayer != null)
                     {
-                        if (AIFFacePlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (AIFFacePlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (AIFSFacePlayer != null)
                     {
-                        if (AIFSFacePlayer(sender) == BehaveResult.Running)
+                        if (AIFSFacePlayer(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitFacePlayerAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitFacePlayerAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -592,7 +592,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             // Node 34, the first decorator. Decorators use the DIF and DTF handler families
             // instead of AIF and ATF, but the dispatch order is the same as for actions.
             case 34:
-                // A decorator's init chain also runs only on the first tick, and only a Running
+                // A decorator's init chain also runs only on the first tick, and only a Failure
                 // result returns early.
                 if (init)
                 {
@@ -600,24 +600,24 @@ public partial class BTBehaviourLibraryC0T31 : Tree
                     // hook and the agent's init method.
                     if (DIFWhileNotCreative != null)
                     {
-                        if (DIFWhileNotCreative(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhileNotCreative(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhileNotCreative != null)
                     {
-                        if (DIFSWhileNotCreative(sender) == BehaveResult.Running)
+                        if (DIFSWhileNotCreative(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the decorator's result.
@@ -652,27 +652,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 35:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFWhileTargetIsPlayer != null)
                     {
-                        if (DIFWhileTargetIsPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhileTargetIsPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhileTargetIsPlayer != null)
                     {
-                        if (DIFSWhileTargetIsPlayer(sender) == BehaveResult.Running)
+                        if (DIFSWhileTargetIsPlayer(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileTargetIsPlayerDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileTargetIsPlayerDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -706,27 +706,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 36:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFWhileTargetNotPlayer != null)
                     {
-                        if (DIFWhileTargetNotPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhileTargetNotPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhileTargetNotPlayer != null)
                     {
-                        if (DIFSWhileTargetNotPlayer(sender) == BehaveResult.Running)
+                        if (DIFSWhileTargetNotPlayer(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileTargetNotPlayerDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileTargetNotPlayerDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -760,27 +760,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 37:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFWhileNotAngry != null)
                     {
-                        if (DIFWhileNotAngry(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhileNotAngry(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhileNotAngry != null)
                     {
-                        if (DIFSWhileNotAngry(sender) == BehaveResult.Running)
+                        if (DIFSWhileNotAngry(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotAngryDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotAngryDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -814,27 +814,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 38:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFIfCanAttack != null)
                     {
-                        if (DIFIfCanAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFIfCanAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSIfCanAttack != null)
                     {
-                        if (DIFSIfCanAttack(sender) == BehaveResult.Running)
+                        if (DIFSIfCanAttack(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfCanAttackDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfCanAttackDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -868,27 +868,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 39:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFWhilePlayerInRange != null)
                     {
-                        if (DIFWhilePlayerInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhilePlayerInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhilePlayerInRange != null)
                     {
-                        if (DIFSWhilePlayerInRange(sender) == BehaveResult.Running)
+                        if (DIFSWhilePlayerInRange(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhilePlayerInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhilePlayerInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -922,27 +922,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 40:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFWhilePlayerNotInRange != null)
                     {
-                        if (DIFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhilePlayerNotInRange != null)
                     {
-                        if (DIFSWhilePlayerNotInRange(sender) == BehaveResult.Running)
+                        if (DIFSWhilePlayerNotInRange(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -976,27 +976,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 41:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFIfMobHigh != null)
                     {
-                        if (DIFIfMobHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFIfMobHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSIfMobHigh != null)
                     {
-                        if (DIFSIfMobHigh(sender) == BehaveResult.Running)
+                        if (DIFSIfMobHigh(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfMobHighDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfMobHighDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -1030,27 +1030,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 42:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFIfTargetHigh != null)
                     {
-                        if (DIFIfTargetHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFIfTargetHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSIfTargetHigh != null)
                     {
-                        if (DIFSIfTargetHigh(sender) == BehaveResult.Running)
+                        if (DIFSIfTargetHigh(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfTargetHighDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfTargetHighDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -1084,27 +1084,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 43:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFIfPlayerHigh != null)
                     {
-                        if (DIFIfPlayerHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFIfPlayerHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSIfPlayerHigh != null)
                     {
-                        if (DIFSIfPlayerHigh(sender) == BehaveResult.Running)
+                        if (DIFSIfPlayerHigh(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfPlayerHighDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitIfPlayerHighDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -1138,27 +1138,27 @@ public partial class BTBehaviourLibraryC0T31 : Tree
             case 44:
                 if (init)
                 {
-                    // At most one init handler runs, and only a Running result returns early.
+                    // At most one init handler runs, and only a Failure result returns early.
                     if (DIFWhileNotHit != null)
                     {
-                        if (DIFWhileNotHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                        if (DIFWhileNotHit(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (DIFSWhileNotHit != null)
                     {
-                        if (DIFSWhileNotHit(sender) == BehaveResult.Running)
+                        if (DIFSWhileNotHit(sender) == BehaveResult.Failure)
                         {
                             activeID = -1;
-                            return BehaveResult.Running;
+                            return BehaveResult.Failure;
                         }
                     }
-                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotHitDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Running)
+                    else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotHitDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                     {
                         activeID = -1;
-                        return BehaveResult.Running;
+                        return BehaveResult.Failure;
                     }
                 }
                 // The first non-null tick handler decides the result.
@@ -1191,7 +1191,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
         }
         // Generic fallback. It runs for ids without a case and for cases where no tick handler
         // applied. It receives the init flag directly, so the agent decides how to handle init
-        // itself. If a case's init handler already ran and returned a non-Running result, that
+        // itself. If a case's init handler already ran and returned a non-Failure result, that
         // result has been discarded by this point.
         BehaveResult result2 = agent.Tick(sender, init);
         // The fallback path clears activeID too, so every exit from this method leaves it at -1.

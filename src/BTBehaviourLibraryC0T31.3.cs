@@ -39,9 +39,9 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPSpawnChild != null)
 				{ ARFPSpawnChild(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			// This runs only when no handler is registered for the ID. The agent's own method
-			// runs, and then control falls through to agent.Reset(sender), so both resets happen.
+			// runs, and then the case returns without also calling agent.Reset(sender) below.
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetSpawnChildAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetSpawnChildAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 16:
 			if (ARFJumpTowardTarget != null)
@@ -51,7 +51,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPJumpTowardTarget != null)
 				{ ARFPJumpTowardTarget(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetJumpTowardTargetAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetJumpTowardTargetAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 17:
 			if (ARFDragonSeekTarget != null)
@@ -61,7 +61,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPDragonSeekTarget != null)
 				{ ARFPDragonSeekTarget(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetDragonSeekTargetAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetDragonSeekTargetAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 18:
 			if (ARFJump != null)
@@ -71,7 +71,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPJump != null)
 				{ ARFPJump(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetJumpAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetJumpAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 19:
 			if (ARFFlyRandomDirHorisontal != null)
@@ -81,7 +81,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPFlyRandomDirHorisontal != null)
 				{ ARFPFlyRandomDirHorisontal(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetFlyRandomDirHorisontalAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetFlyRandomDirHorisontalAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 20:
 			if (ARFSeekPlayer != null)
@@ -91,7 +91,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPSeekPlayer != null)
 				{ ARFPSeekPlayer(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetSeekPlayerAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetSeekPlayerAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 21:
 			if (ARFDragonSeekPlayer != null)
@@ -101,7 +101,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPDragonSeekPlayer != null)
 				{ ARFPDragonSeekPlayer(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetDragonSeekPlayerAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetDragonSeekPlayerAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 22:
 			if (ARFPetExperience != null)
@@ -111,7 +111,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPPetExperience != null)
 				{ ARFPPetExperience(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetPetExperienceAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetPetExperienceAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 23:
 			if (ARFPetLoseExperience != null)
@@ -121,7 +121,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPPetLoseExperience != null)
 				{ ARFPPetLoseExperience(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetPetLoseExperienceAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetPetLoseExperienceAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 24:
 			if (ARFFacePlayer != null)
@@ -131,7 +131,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (ARFPFacePlayer != null)
 				{ ARFPFacePlayer(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetFacePlayerAction(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetFacePlayerAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  // Decorator cases follow the same priority order as the action cases above. They use the
 		  // DRF fields and end in the agent's Reset…Decorator methods.
@@ -143,7 +143,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhileNotCreative != null)
 				{ DRFPWhileNotCreative(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 35:
 			if (DRFWhileTargetIsPlayer != null)
@@ -153,7 +153,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhileTargetIsPlayer != null)
 				{ DRFPWhileTargetIsPlayer(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileTargetIsPlayerDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileTargetIsPlayerDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 36:
 			if (DRFWhileTargetNotPlayer != null)
@@ -163,7 +163,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhileTargetNotPlayer != null)
 				{ DRFPWhileTargetNotPlayer(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileTargetNotPlayerDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileTargetNotPlayerDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 37:
 			if (DRFWhileNotAngry != null)
@@ -173,7 +173,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhileNotAngry != null)
 				{ DRFPWhileNotAngry(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileNotAngryDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileNotAngryDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 38:
 			if (DRFIfCanAttack != null)
@@ -183,7 +183,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPIfCanAttack != null)
 				{ DRFPIfCanAttack(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetIfCanAttackDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetIfCanAttackDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 39:
 			if (DRFWhilePlayerInRange != null)
@@ -193,7 +193,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhilePlayerInRange != null)
 				{ DRFPWhilePlayerInRange(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhilePlayerInRangeDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhilePlayerInRangeDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 40:
 			if (DRFWhilePlayerNotInRange != null)
@@ -203,7 +203,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhilePlayerNotInRange != null)
 				{ DRFPWhilePlayerNotInRange(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 41:
 			if (DRFIfMobHigh != null)
@@ -213,7 +213,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPIfMobHigh != null)
 				{ DRFPIfMobHigh(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetIfMobHighDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetIfMobHighDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 42:
 			if (DRFIfTargetHigh != null)
@@ -223,7 +223,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPIfTargetHigh != null)
 				{ DRFPIfTargetHigh(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetIfTargetHighDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetIfTargetHighDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 43:
 			if (DRFIfPlayerHigh != null)
@@ -233,7 +233,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPIfPlayerHigh != null)
 				{ DRFPIfPlayerHigh(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetIfPlayerHighDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetIfPlayerHighDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		  case 44:
 			if (DRFWhileNotHit != null)
@@ -243,12 +243,11 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (DRFPWhileNotHit != null)
 				{ DRFPWhileNotHit(Behave.Runtime.BehaveResult.Success); activeID = -1; return; }
 			if (agent is BABehaviourLibrary_BehaviourImpl)
-				((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileNotHitDecorator(sender, stringParameter, floatParameter, agent, data);
+				{ ((BABehaviourLibrary_BehaviourImpl)agent).ResetWhileNotHitDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return; }
 		break;
 		}
 		// This is reached only when no handler returned early: for unknown IDs, or for known IDs
-		// where no handler is registered. In the second case it runs after the agent's specific
-		// reset.
+		// where no handler is registered and the agent is not a BABehaviourLibrary_BehaviourImpl.
 		agent.Reset(sender);
 		// This clears activeID on the fall-through path. The early-return paths clear it
 		// themselves.
