@@ -4,12 +4,19 @@ using Xunit;
 public class BehaviourImplTests
 {
     [Fact]
-    public void DefaultsInitSucceedAndResetGoesToTheAgent()
+    public void DefaultsInitSucceedTickPassesTickInitAndResetGoesToTheAgent()
     {
         var agent = new TestAgent();
-        Assert.Equal(BehaveResult.Success, agent.InitWalkRandomDirAction(null, string.Empty, 0f, agent, null));
-        Assert.Equal(BehaveResult.Success, agent.InitWhileAliveDecorator(null, string.Empty, 0f, agent, null));
-        agent.ResetWaitAction(null, string.Empty, 0f, agent, null);
-        Assert.Equal(new[] { "none" }, agent.Resets);
+        Tree tree = BLBehaviourLibrary.InstantiateTree(BLBehaviourLibrary.TreeType.MOB_WormWander, agent);
+        Assert.Equal(BehaveResult.Success, agent.InitWaitAction(tree, string.Empty, 0f, agent, null));
+        agent.Results["WalkRandomDir"] = BehaveResult.Running;
+
+        tree.Tick(agent, tree, null);
+        tree.Tick(agent, tree, null);
+        Assert.Equal(new[] { "WalkRandomDir", "WalkRandomDir" }, agent.Ticks);
+        Assert.Equal(new[] { true, false }, agent.TickInits);
+
+        tree.Reset(agent, tree, null);
+        Assert.Equal(new[] { "WalkRandomDir" }, agent.Resets);
     }
 }
