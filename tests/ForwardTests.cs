@@ -29,7 +29,7 @@ public class ForwardTests
         }
     }
 
-    /// <summary>Handlers in the three forms ReflectForwards looks for.</summary>
+    /// <summary>WhileAlive's handlers in the full form, SpawnChild's in the Tree-only form.</summary>
     public class ForwardAgent : PlainAgent
     {
         public BehaveResult TickWhileAliveDecorator(Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
@@ -59,21 +59,36 @@ public class ForwardTests
         {
             Calls.Add("reset SpawnChild");
         }
+    }
 
-        public BehaveResult InitWalkRandomDirAction(Tree sender)
+    /// <summary>WhileAlive's handlers in the Tree-only form, DieEffect's as a property.</summary>
+    public class ShortAgent : PlainAgent
+    {
+        public BehaveResult InitWhileAliveDecorator(Tree sender)
         {
-            Calls.Add("init WalkRandomDir");
+            Calls.Add("init WhileAlive");
             return BehaveResult.Success;
         }
 
-        public BehaveResult WaitAction
+        public BehaveResult TickWhileAliveDecorator(Tree sender)
+        {
+            Calls.Add("tick WhileAlive");
+            return BehaveResult.Failure;
+        }
+
+        public void ResetWhileAliveDecorator(Tree sender)
+        {
+            Calls.Add("reset WhileAlive");
+        }
+
+        public BehaveResult DieEffectAction
         {
             get
             {
-                Calls.Add("get Wait");
+                Calls.Add("get DieEffect");
                 return BehaveResult.Success;
             }
-            set { Calls.Add("set Wait " + value); }
+            set { Calls.Add("set DieEffect " + value); }
         }
     }
 
@@ -87,19 +102,24 @@ public class ForwardTests
         Assert.Equal(new[] { "tick WhileAlive", "reset WhileAlive" }, agent.Calls);
     }
 
+    [Theory]
+    [MemberData(nameof(TreeTests.BehaviourKinds), MemberType = typeof(TreeTests))]
+    public void ReflectedTreeOnlyAndPropertyFormHandlersTickAndReset(BLBehaviourLibrary.TreeType kind)
+    {
+        var agent = new ShortAgent();
+        Tree tree = BLBehaviourLibrary.InstantiateTree(kind, agent);
+        tree.Tick(agent, tree, null);
+        tree.Tick(agent, tree, null);
+        Assert.Equal(new[] { "init WhileAlive", "tick WhileAlive", "reset WhileAlive", "get DieEffect", "set DieEffect Success" }, agent.Calls);
+    }
+
     [Fact]
-    public void ReflectedTreeOnlyAndPropertyFormsAreCalled()
+    public void UnusedReflectsTreeOnlyHandlers()
     {
         var agent = new ForwardAgent();
         Tree tree = BLBehaviourLibrary.InstantiateTree(BLBehaviourLibrary.TreeType.MOB_Unused, agent);
         tree.Tick(agent, tree, null);
         Assert.Equal(new[] { "init SpawnChild", "tick SpawnChild", "reset SpawnChild" }, agent.Calls);
-
-        agent = new ForwardAgent();
-        tree = BLBehaviourLibrary.InstantiateTree(BLBehaviourLibrary.TreeType.MOB_WormWander, agent);
-        tree.Tick(agent, tree, null);
-        tree.Tick(agent, tree, null);
-        Assert.Equal(new[] { "init WalkRandomDir", "agent WalkRandomDir", "agent reset WalkRandomDir", "get Wait", "set Wait Success" }, agent.Calls);
     }
 
     [Theory]
