@@ -51,7 +51,7 @@ public class TestAgent : BABehaviourLibrary_BehaviourImpl
         return ids[0];
     }
 
-    BehaveResult InitResult(string name, Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
+    BehaveResult InitResult(string name)
     {
         BehaveResult result;
         return InitResults.TryGetValue(name, out result) ? result : BehaveResult.Success;
@@ -59,16 +59,16 @@ public class TestAgent : BABehaviourLibrary_BehaviourImpl
 
     public override BehaveResult InitWhileAliveDecorator(Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
     {
-        return InitResult("WhileAlive", sender, stringParameter, floatParameter, agent, data);
+        return InitResult("WhileAlive");
     }
 
     public override BehaveResult InitSpawnChildAction(Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
     {
-        return InitResult("SpawnChild", sender, stringParameter, floatParameter, agent, data);
+        return InitResult("SpawnChild");
     }
 
     public override BehaveResult InitWalkRandomDirAction(Tree sender, string stringParameter, float floatParameter, IAgent agent, object data)
     {
-        return InitResult("WalkRandomDir", sender, stringParameter, floatParameter, agent, data);
+        return InitResult("WalkRandomDir");
     }
 }
