@@ -18,8 +18,8 @@ public partial class BTBehaviourLibraryC0T10 : Tree
 		// they use the short signatures that get no init argument.
 		m_Init = init;
 
-		// Every known id returns before reaching the end, or is assigned at line 1011, so this
-		// starting value is never what gets returned.
+		// Every known id returns before reaching the end, or is assigned by the agent.Tick fallback,
+		// so this starting value is never what gets returned.
 		BehaveResult result = BehaveResult.Success;
 
 		switch (id)

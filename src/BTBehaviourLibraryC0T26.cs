@@ -30,8 +30,9 @@ public partial class BTBehaviourLibraryC0T26 : Tree
                     // Only a Failure result from init stops the node, and it returns Failure
                     // without ticking. A Success or Running result from init falls through, so the
                     // tick handler runs in the same call. The init phase has no parameterless
-                    // delegate, so a node served only by ATFP delegates gets no init step. If no
-                    // init handler is found, init is skipped silently.
+                    // delegate, so a node served only by ATFP delegates gets no init step unless
+                    // the agent is a BABehaviourLibrary_BehaviourImpl, whose Init method then runs.
+                    // If no init handler is found, init is skipped silently.
                     if (AIFStartAnimation != null)
                     {
                         if (AIFStartAnimation(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)

@@ -255,8 +255,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 	}
 	
 	/// <summary>
- 	/// Sets the init forward function for the specified behaviour ID. This specialised implementation
-	/// also sets the static application-wide init forward reference.
+ 	/// Sets the init forward function for the specified behaviour ID.
  	/// </summary>
  	/// <param name="id">The ID of the behaviour.</param>
  	/// <param name="init">A reference to the init function.</param>
@@ -363,15 +362,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 	}
 	
 	/// <summary>
- 	/// Sets the tick forward function for the specified behaviour ID. This specialised implementation
-	/// also sets the static application-wide tick forward reference.
+ 	/// Sets the tick forward function for the specified behaviour ID.
  	/// </summary>
  	/// <param name="id">The ID of the behaviour.</param>
  	/// <param name="tick">A reference to the tick function.</param>
 	public override void SetTickForward(int id, Behave.Runtime.TickForward tick)
 	{
 		// Tick registration mirrors init registration, but a non-null tick also clears the
-		// result-taking variant. After the call, at most the full-signature tick handler is set.
+		// result-taking variant. After a non-null call, only the full-signature tick handler is set.
 		switch (id)
 		{
 		  case 15:
@@ -493,8 +491,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 	}
 	
 	/// <summary>
- 	/// Sets the reset forward function for the specified behaviour ID. This specialised implementation
-	/// also sets the static application-wide reset forward reference.
+ 	/// Sets the reset forward function for the specified behaviour ID.
  	/// </summary>
  	/// <param name="id">The ID of the behaviour.</param>
  	/// <param name="reset">A reference to the reset function.</param>

@@ -60,7 +60,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			return;
 		init18 = true;
 		sender.ResetAgent(agent, 35, sender, string.Empty, 0.000000f, data);
-		// The reset cascades down the chain, 35 to 36 to 34 to 15, so no child keeps state left
+		// The reset cascades down the chain, 35 to 36 to 34 to 22, so no child keeps state left
 		// over from a finished run.
 		Reset19(agent, sender, data);
 		rst18 = false;

@@ -813,7 +813,7 @@ public partial class BTBehaviourLibraryC0T31 : Behave.Runtime.Tree
 		{
 			lastTickedDecorator = (BLBehaviourLibrary.DecoratorType)value;
 			// Same sharing as in LastTickedAction: this overwrites lastTicked even if an action
-			// was set later in the same tick.
+			// was set earlier in the same tick.
 			lastTicked = (int)lastTickedDecorator;
 		}
 	}
