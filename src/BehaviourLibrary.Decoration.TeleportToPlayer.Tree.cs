@@ -535,7 +535,8 @@ public class BTBehaviourLibraryC2T3 : Tree
     /// For each action, a five-parameter method is looked up first, then a single-Tree overload,
     /// then for tick and reset a BehaveResult property. Each found handler is registered with the
     /// matching Set call, so any handler already present for a slot is cleared. Slots where nothing
-    /// is found keep their current handler. A null target registers nothing.
+    /// is found keep their current handler. A null target registers nothing. Static handlers are
+    /// found too, and are bound without the target.
     /// </summary>
     public override void ReflectForwards(object target)
     {
@@ -606,28 +607,28 @@ public class BTBehaviourLibraryC2T3 : Tree
             {
                 if ( forwardShort )
                 {
-                    SetInitForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), target, method));
+                    SetInitForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method.IsStatic ? null : target, method));
                 }
                 else
                 {
-                    SetInitForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), target, method));
+                    SetInitForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method.IsStatic ? null : target, method));
                 }
             }
             if ( method2 != null )
             {
                 if ( forwardProperty2 )
                 {
-                    SetTickForward(25, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, method2));
+                    SetTickForward(25, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), method2.IsStatic ? null : target, method2));
                 }
                 else
                 {
                     if ( forwardShort2 )
                     {
-                        SetTickForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), target, method2));
+                        SetTickForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method2.IsStatic ? null : target, method2));
                     }
                     else
                     {
-                        SetTickForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), target, method2));
+                        SetTickForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method2.IsStatic ? null : target, method2));
                     }
                 }
             }
@@ -635,17 +636,17 @@ public class BTBehaviourLibraryC2T3 : Tree
             {
                 if ( forwardProperty3 )
                 {
-                    SetResetForward(25, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, method3));
+                    SetResetForward(25, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), method3.IsStatic ? null : target, method3));
                 }
                 else
                 {
                     if ( forwardShort3 )
                     {
-                        SetResetForward(25, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, method3));
+                        SetResetForward(25, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), method3.IsStatic ? null : target, method3));
                     }
                     else
                     {
-                        SetResetForward(25, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), target, method3));
+                        SetResetForward(25, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), method3.IsStatic ? null : target, method3));
                     }
                 }
             }
@@ -699,28 +700,28 @@ public class BTBehaviourLibraryC2T3 : Tree
             {
                 if ( forwardShort )
                 {
-                    SetInitForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), target, method));
+                    SetInitForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method.IsStatic ? null : target, method));
                 }
                 else
                 {
-                    SetInitForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), target, method));
+                    SetInitForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method.IsStatic ? null : target, method));
                 }
             }
             if ( method2 != null )
             {
                 if ( forwardProperty2 )
                 {
-                    SetTickForward(26, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, method2));
+                    SetTickForward(26, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), method2.IsStatic ? null : target, method2));
                 }
                 else
                 {
                     if ( forwardShort2 )
                     {
-                        SetTickForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), target, method2));
+                        SetTickForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method2.IsStatic ? null : target, method2));
                     }
                     else
                     {
-                        SetTickForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), target, method2));
+                        SetTickForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method2.IsStatic ? null : target, method2));
                     }
                 }
             }
@@ -728,17 +729,17 @@ public class BTBehaviourLibraryC2T3 : Tree
             {
                 if ( forwardProperty3 )
                 {
-                    SetResetForward(26, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, method3));
+                    SetResetForward(26, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), method3.IsStatic ? null : target, method3));
                 }
                 else
                 {
                     if ( forwardShort3 )
                     {
-                        SetResetForward(26, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, method3));
+                        SetResetForward(26, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), method3.IsStatic ? null : target, method3));
                     }
                     else
                     {
-                        SetResetForward(26, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), target, method3));
+                        SetResetForward(26, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), method3.IsStatic ? null : target, method3));
                     }
                 }
             }

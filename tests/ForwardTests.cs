@@ -92,6 +92,15 @@ public class ForwardTests
         }
     }
 
+    /// <summary>TeleportToPlayer's tick handler as a static method, which TeleportToPlayer's lookup also finds.</summary>
+    public class StaticAgent : PlainAgent
+    {
+        public static BehaveResult TickTeleportToPlayerAction(Tree sender)
+        {
+            return BehaveResult.Failure;
+        }
+    }
+
     [Theory]
     [MemberData(nameof(TreeTests.BehaviourKinds), MemberType = typeof(TreeTests))]
     public void ReflectedFullFormHandlersTickAndReset(BLBehaviourLibrary.TreeType kind)
@@ -120,6 +129,15 @@ public class ForwardTests
         Tree tree = BLBehaviourLibrary.InstantiateTree(BLBehaviourLibrary.TreeType.MOB_Unused, agent);
         tree.Tick(agent, tree, null);
         Assert.Equal(new[] { "init SpawnChild", "tick SpawnChild", "reset SpawnChild" }, agent.Calls);
+    }
+
+    [Fact]
+    public void TeleportToPlayerReflectsStaticHandlers()
+    {
+        var agent = new StaticAgent();
+        Tree tree = BLBehaviourLibrary.InstantiateTree(BLBehaviourLibrary.TreeType.DECORATION_TeleportToPlayer, agent);
+        tree.Tick(agent, tree, null);
+        Assert.Equal(BehaveResult.Failure, tree.Tick(agent, tree, null));
     }
 
     [Theory]
