@@ -93,15 +93,15 @@ public class BTBehaviourLibraryC0T13 : Tree
                     else if (AIFSEvadeTarget != null) { if (AIFSEvadeTarget(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitEvadeTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFEvadeTarget != null) { var ___res = ATFEvadeTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSEvadeTarget != null) { var ___res = ATFSEvadeTarget(sender); activeID = -1; return ___res; }
-                if (ATFPEvadeTarget != null) { var ___res = ATFPEvadeTarget(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickEvadeTargetAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFEvadeTarget != null) { var result = ATFEvadeTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSEvadeTarget != null) { var result = ATFSEvadeTarget(sender); activeID = -1; return result; }
+                if (ATFPEvadeTarget != null) { var result = ATFPEvadeTarget(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickEvadeTargetAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
         }
-        var ___res2 = agent.Tick(sender, init);
+        var agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return ___res2;
+        return agentResult;
     }
 
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)

@@ -93,15 +93,15 @@ public class BTBehaviourLibraryC0T20 : Tree
                     else if (AIFSStop != null) { if (AIFSStop(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitStopAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFStop != null) { var ___res = ATFStop(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSStop != null) { var ___res = ATFSStop(sender); activeID = -1; return ___res; }
-                if (ATFPStop != null) { var ___res = ATFPStop(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickStopAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFStop != null) { var result = ATFStop(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSStop != null) { var result = ATFSStop(sender); activeID = -1; return result; }
+                if (ATFPStop != null) { var result = ATFPStop(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickStopAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
         }
-        var ___res2 = agent.Tick(sender, init);
+        var agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return ___res2;
+        return agentResult;
     }
 
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)

@@ -15,10 +15,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSStartAnimation != null) { if (AIFSStartAnimation(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitStartAnimationAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFStartAnimation != null) { var ___res = ATFStartAnimation(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSStartAnimation != null) { var ___res = ATFSStartAnimation(sender); activeID = -1;  return ___res;  }
-                if (ATFPStartAnimation != null) { var ___res = ATFPStartAnimation(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickStartAnimationAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFStartAnimation != null) { var result = ATFStartAnimation(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSStartAnimation != null) { var result = ATFSStartAnimation(sender); activeID = -1;  return result;  }
+                if (ATFPStartAnimation != null) { var result = ATFPStartAnimation(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickStartAnimationAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 2:
                 if (init)
@@ -27,10 +27,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSWalkRandomDir != null) { if (AIFSWalkRandomDir(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFWalkRandomDir != null) { var ___res = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSWalkRandomDir != null) { var ___res = ATFSWalkRandomDir(sender); activeID = -1;  return ___res;  }
-                if (ATFPWalkRandomDir != null) { var ___res = ATFPWalkRandomDir(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFWalkRandomDir != null) { var result = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSWalkRandomDir != null) { var result = ATFSWalkRandomDir(sender); activeID = -1;  return result;  }
+                if (ATFPWalkRandomDir != null) { var result = ATFPWalkRandomDir(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 3:
                 if (init)
@@ -39,10 +39,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSWait != null) { if (AIFSWait(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWaitAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFWait != null) { var ___res = ATFWait(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSWait != null) { var ___res = ATFSWait(sender); activeID = -1;  return ___res;  }
-                if (ATFPWait != null) { var ___res = ATFPWait(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFWait != null) { var result = ATFWait(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSWait != null) { var result = ATFSWait(sender); activeID = -1;  return result;  }
+                if (ATFPWait != null) { var result = ATFPWait(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 4:
                 if (init)
@@ -51,10 +51,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSStop != null) { if (AIFSStop(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitStopAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFStop != null) { var ___res = ATFStop(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSStop != null) { var ___res = ATFSStop(sender); activeID = -1;  return ___res;  }
-                if (ATFPStop != null) { var ___res = ATFPStop(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickStopAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFStop != null) { var result = ATFStop(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSStop != null) { var result = ATFSStop(sender); activeID = -1;  return result;  }
+                if (ATFPStop != null) { var result = ATFPStop(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickStopAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 7:
                 if (init)
@@ -63,10 +63,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSEvadeTarget != null) { if (AIFSEvadeTarget(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitEvadeTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFEvadeTarget != null) { var ___res = ATFEvadeTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSEvadeTarget != null) { var ___res = ATFSEvadeTarget(sender); activeID = -1;  return ___res;  }
-                if (ATFPEvadeTarget != null) { var ___res = ATFPEvadeTarget(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickEvadeTargetAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFEvadeTarget != null) { var result = ATFEvadeTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSEvadeTarget != null) { var result = ATFSEvadeTarget(sender); activeID = -1;  return result;  }
+                if (ATFPEvadeTarget != null) { var result = ATFPEvadeTarget(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickEvadeTargetAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 8:
                 if (init)
@@ -75,10 +75,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSDestroy != null) { if (AIFSDestroy(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDestroyAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFDestroy != null) { var ___res = ATFDestroy(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSDestroy != null) { var ___res = ATFSDestroy(sender); activeID = -1;  return ___res;  }
-                if (ATFPDestroy != null) { var ___res = ATFPDestroy(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFDestroy != null) { var result = ATFDestroy(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSDestroy != null) { var result = ATFSDestroy(sender); activeID = -1;  return result;  }
+                if (ATFPDestroy != null) { var result = ATFPDestroy(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 9:
                 if (init)
@@ -87,10 +87,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSNotifyDeath != null) { if (AIFSNotifyDeath(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitNotifyDeathAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFNotifyDeath != null) { var ___res = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSNotifyDeath != null) { var ___res = ATFSNotifyDeath(sender); activeID = -1;  return ___res;  }
-                if (ATFPNotifyDeath != null) { var ___res = ATFPNotifyDeath(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFNotifyDeath != null) { var result = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSNotifyDeath != null) { var result = ATFSNotifyDeath(sender); activeID = -1;  return result;  }
+                if (ATFPNotifyDeath != null) { var result = ATFPNotifyDeath(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 10:
                 if (init)
@@ -99,10 +99,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSAdjustExperience != null) { if (AIFSAdjustExperience(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFAdjustExperience != null) { var ___res = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSAdjustExperience != null) { var ___res = ATFSAdjustExperience(sender); activeID = -1;  return ___res;  }
-                if (ATFPAdjustExperience != null) { var ___res = ATFPAdjustExperience(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFAdjustExperience != null) { var result = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSAdjustExperience != null) { var result = ATFSAdjustExperience(sender); activeID = -1;  return result;  }
+                if (ATFPAdjustExperience != null) { var result = ATFPAdjustExperience(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 11:
                 if (init)
@@ -111,10 +111,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSDieEffect != null) { if (AIFSDieEffect(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDieEffectAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFDieEffect != null) { var ___res = ATFDieEffect(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSDieEffect != null) { var ___res = ATFSDieEffect(sender); activeID = -1;  return ___res;  }
-                if (ATFPDieEffect != null) { var ___res = ATFPDieEffect(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFDieEffect != null) { var result = ATFDieEffect(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSDieEffect != null) { var result = ATFSDieEffect(sender); activeID = -1;  return result;  }
+                if (ATFPDieEffect != null) { var result = ATFPDieEffect(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 5:
                 if (init)
@@ -123,10 +123,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSSeekTarget != null) { if (AIFSSeekTarget(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitSeekTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFSeekTarget != null) { var ___res = ATFSeekTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSSeekTarget != null) { var ___res = ATFSSeekTarget(sender); activeID = -1;  return ___res;  }
-                if (ATFPSeekTarget != null) { var ___res = ATFPSeekTarget(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickSeekTargetAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFSeekTarget != null) { var result = ATFSeekTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSSeekTarget != null) { var result = ATFSSeekTarget(sender); activeID = -1;  return result;  }
+                if (ATFPSeekTarget != null) { var result = ATFPSeekTarget(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickSeekTargetAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 6:
                 if (init)
@@ -135,10 +135,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (AIFSAttack != null) { if (AIFSAttack(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitAttackAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFAttack != null) { var ___res = ATFAttack(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (ATFSAttack != null) { var ___res = ATFSAttack(sender); activeID = -1;  return ___res;  }
-                if (ATFPAttack != null) { var ___res = ATFPAttack(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickAttackAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (ATFAttack != null) { var result = ATFAttack(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (ATFSAttack != null) { var result = ATFSAttack(sender); activeID = -1;  return result;  }
+                if (ATFPAttack != null) { var result = ATFPAttack(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAttackAction(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 28:
                 if (init)
@@ -147,10 +147,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSDuration != null) { if (DIFSDuration(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDurationDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFDuration != null) { var ___res = DTFDuration(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSDuration != null) { var ___res = DTFSDuration(sender); activeID = -1;  return ___res;  }
-                if (DTFPDuration != null) { var ___res = DTFPDuration(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDurationDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFDuration != null) { var result = DTFDuration(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSDuration != null) { var result = DTFSDuration(sender); activeID = -1;  return result;  }
+                if (DTFPDuration != null) { var result = DTFPDuration(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDurationDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 29:
                 if (init)
@@ -159,10 +159,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSWhileAlive != null) { if (DIFSWhileAlive(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileAliveDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileAlive != null) { var ___res = DTFWhileAlive(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSWhileAlive != null) { var ___res = DTFSWhileAlive(sender); activeID = -1;  return ___res;  }
-                if (DTFPWhileAlive != null) { var ___res = DTFPWhileAlive(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileAliveDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFWhileAlive != null) { var result = DTFWhileAlive(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSWhileAlive != null) { var result = DTFSWhileAlive(sender); activeID = -1;  return result;  }
+                if (DTFPWhileAlive != null) { var result = DTFPWhileAlive(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileAliveDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 30:
                 if (init)
@@ -171,10 +171,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSWhileTargetNotInRange != null) { if (DIFSWhileTargetNotInRange(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileTargetNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileTargetNotInRange != null) { var ___res = DTFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSWhileTargetNotInRange != null) { var ___res = DTFSWhileTargetNotInRange(sender); activeID = -1;  return ___res;  }
-                if (DTFPWhileTargetNotInRange != null) { var ___res = DTFPWhileTargetNotInRange(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFWhileTargetNotInRange != null) { var result = DTFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSWhileTargetNotInRange != null) { var result = DTFSWhileTargetNotInRange(sender); activeID = -1;  return result;  }
+                if (DTFPWhileTargetNotInRange != null) { var result = DTFPWhileTargetNotInRange(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 31:
                 if (init)
@@ -183,10 +183,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSWhileTargetInRange != null) { if (DIFSWhileTargetInRange(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileTargetInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileTargetInRange != null) { var ___res = DTFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSWhileTargetInRange != null) { var ___res = DTFSWhileTargetInRange(sender); activeID = -1;  return ___res;  }
-                if (DTFPWhileTargetInRange != null) { var ___res = DTFPWhileTargetInRange(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetInRangeDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFWhileTargetInRange != null) { var result = DTFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSWhileTargetInRange != null) { var result = DTFSWhileTargetInRange(sender); activeID = -1;  return result;  }
+                if (DTFPWhileTargetInRange != null) { var result = DTFPWhileTargetInRange(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetInRangeDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 32:
                 if (init)
@@ -195,10 +195,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSWhileHealth != null) { if (DIFSWhileHealth(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileHealthDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileHealth != null) { var ___res = DTFWhileHealth(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSWhileHealth != null) { var ___res = DTFSWhileHealth(sender); activeID = -1;  return ___res;  }
-                if (DTFPWhileHealth != null) { var ___res = DTFPWhileHealth(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileHealthDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFWhileHealth != null) { var result = DTFWhileHealth(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSWhileHealth != null) { var result = DTFSWhileHealth(sender); activeID = -1;  return result;  }
+                if (DTFPWhileHealth != null) { var result = DTFPWhileHealth(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileHealthDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 33:
                 if (init)
@@ -207,10 +207,10 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSWhileNotHealth != null) { if (DIFSWhileNotHealth(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotHealthDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileNotHealth != null) { var ___res = DTFWhileNotHealth(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSWhileNotHealth != null) { var ___res = DTFSWhileNotHealth(sender); activeID = -1;  return ___res;  }
-                if (DTFPWhileNotHealth != null) { var ___res = DTFPWhileNotHealth(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotHealthDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFWhileNotHealth != null) { var result = DTFWhileNotHealth(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSWhileNotHealth != null) { var result = DTFSWhileNotHealth(sender); activeID = -1;  return result;  }
+                if (DTFPWhileNotHealth != null) { var result = DTFPWhileNotHealth(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotHealthDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
             case 34:
                 if (init)
@@ -219,13 +219,13 @@ public partial class BTBehaviourLibraryC0T3 : Tree
                     else if (DIFSWhileNotCreative != null) { if (DIFSWhileNotCreative(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileNotCreative != null) { var ___res = DTFWhileNotCreative(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return ___res;  }
-                if (DTFSWhileNotCreative != null) { var ___res = DTFSWhileNotCreative(sender); activeID = -1;  return ___res;  }
-                if (DTFPWhileNotCreative != null) { var ___res = DTFPWhileNotCreative(); activeID = -1;  return ___res;  }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return ___res; }
+                if (DTFWhileNotCreative != null) { var result = DTFWhileNotCreative(sender, stringParameter, floatParameter, agent, data); activeID = -1;  return result;  }
+                if (DTFSWhileNotCreative != null) { var result = DTFSWhileNotCreative(sender); activeID = -1;  return result;  }
+                if (DTFPWhileNotCreative != null) { var result = DTFPWhileNotCreative(); activeID = -1;  return result;  }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotCreativeDecorator(sender, stringParameter, floatParameter, agent, data);  activeID = -1;  return result; }
                 break;
         }
 
-        var ___res2 = agent.Tick(sender, init); activeID = -1; return ___res2;
+        var agentResult = agent.Tick(sender, init); activeID = -1; return agentResult;
     }
 }

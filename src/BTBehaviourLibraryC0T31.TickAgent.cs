@@ -1193,9 +1193,9 @@ public partial class BTBehaviourLibraryC0T31 : Tree
         // applied. It receives the init flag directly, so the agent decides how to handle init
         // itself. If a case's init handler already ran and returned a non-Failure result, that
         // result has been discarded by this point.
-        BehaveResult result2 = agent.Tick(sender, init);
+        BehaveResult agentResult = agent.Tick(sender, init);
         // The fallback path clears activeID too, so every exit from this method leaves it at -1.
         activeID = -1;
-        return result2;
+        return agentResult;
     }
 }

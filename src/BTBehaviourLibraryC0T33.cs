@@ -103,10 +103,10 @@ public class BTBehaviourLibraryC0T33 : Tree
                     else if (AIFSSeekTarget != null) { if (AIFSSeekTarget(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitSeekTargetAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFSeekTarget != null) { var ___res = ATFSeekTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSSeekTarget != null) { var ___res = ATFSSeekTarget(sender); activeID = -1; return ___res; }
-                if (ATFPSeekTarget != null) { var ___res = ATFPSeekTarget(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickSeekTargetAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFSeekTarget != null) { var result = ATFSeekTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSSeekTarget != null) { var result = ATFSSeekTarget(sender); activeID = -1; return result; }
+                if (ATFPSeekTarget != null) { var result = ATFPSeekTarget(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickSeekTargetAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 6:
                 if (init)
@@ -115,15 +115,15 @@ public class BTBehaviourLibraryC0T33 : Tree
                     else if (AIFSAttack != null) { if (AIFSAttack(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitAttackAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFAttack != null) { var ___res = ATFAttack(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSAttack != null) { var ___res = ATFSAttack(sender); activeID = -1; return ___res; }
-                if (ATFPAttack != null) { var ___res = ATFPAttack(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickAttackAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFAttack != null) { var result = ATFAttack(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSAttack != null) { var result = ATFSAttack(sender); activeID = -1; return result; }
+                if (ATFPAttack != null) { var result = ATFPAttack(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAttackAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
         }
-        var ___res2 = agent.Tick(sender, init);
+        var agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return ___res2;
+        return agentResult;
     }
 
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)

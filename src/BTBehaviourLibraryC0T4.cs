@@ -123,10 +123,10 @@ public class BTBehaviourLibraryC0T4 : Tree
                     else if (AIFSDestroy != null) { if (AIFSDestroy(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDestroyAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFDestroy != null) { var ___res = ATFDestroy(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSDestroy != null) { var ___res = ATFSDestroy(sender); activeID = -1; return ___res; }
-                if (ATFPDestroy != null) { var ___res = ATFPDestroy(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFDestroy != null) { var result = ATFDestroy(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSDestroy != null) { var result = ATFSDestroy(sender); activeID = -1; return result; }
+                if (ATFPDestroy != null) { var result = ATFPDestroy(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 9:
                 if (init)
@@ -135,10 +135,10 @@ public class BTBehaviourLibraryC0T4 : Tree
                     else if (AIFSNotifyDeath != null) { if (AIFSNotifyDeath(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitNotifyDeathAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFNotifyDeath != null) { var ___res = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSNotifyDeath != null) { var ___res = ATFSNotifyDeath(sender); activeID = -1; return ___res; }
-                if (ATFPNotifyDeath != null) { var ___res = ATFPNotifyDeath(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFNotifyDeath != null) { var result = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSNotifyDeath != null) { var result = ATFSNotifyDeath(sender); activeID = -1; return result; }
+                if (ATFPNotifyDeath != null) { var result = ATFPNotifyDeath(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 10:
                 if (init)
@@ -147,10 +147,10 @@ public class BTBehaviourLibraryC0T4 : Tree
                     else if (AIFSAdjustExperience != null) { if (AIFSAdjustExperience(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFAdjustExperience != null) { var ___res = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSAdjustExperience != null) { var ___res = ATFSAdjustExperience(sender); activeID = -1; return ___res; }
-                if (ATFPAdjustExperience != null) { var ___res = ATFPAdjustExperience(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFAdjustExperience != null) { var result = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSAdjustExperience != null) { var result = ATFSAdjustExperience(sender); activeID = -1; return result; }
+                if (ATFPAdjustExperience != null) { var result = ATFPAdjustExperience(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 11:
                 if (init)
@@ -159,15 +159,15 @@ public class BTBehaviourLibraryC0T4 : Tree
                     else if (AIFSDieEffect != null) { if (AIFSDieEffect(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDieEffectAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFDieEffect != null) { var ___res = ATFDieEffect(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSDieEffect != null) { var ___res = ATFSDieEffect(sender); activeID = -1; return ___res; }
-                if (ATFPDieEffect != null) { var ___res = ATFPDieEffect(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFDieEffect != null) { var result = ATFDieEffect(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSDieEffect != null) { var result = ATFSDieEffect(sender); activeID = -1; return result; }
+                if (ATFPDieEffect != null) { var result = ATFPDieEffect(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
         }
-        var ___res2 = agent.Tick(sender, init);
+        var agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return ___res2;
+        return agentResult;
     }
 
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)

@@ -103,10 +103,10 @@ public class BTBehaviourLibraryC0T9 : Tree
                     else if (AIFSWalkRandomDir != null) { if (AIFSWalkRandomDir(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFWalkRandomDir != null) { var ___res = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSWalkRandomDir != null) { var ___res = ATFSWalkRandomDir(sender); activeID = -1; return ___res; }
-                if (ATFPWalkRandomDir != null) { var ___res = ATFPWalkRandomDir(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFWalkRandomDir != null) { var result = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSWalkRandomDir != null) { var result = ATFSWalkRandomDir(sender); activeID = -1; return result; }
+                if (ATFPWalkRandomDir != null) { var result = ATFPWalkRandomDir(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 3:
                 if (init)
@@ -115,15 +115,15 @@ public class BTBehaviourLibraryC0T9 : Tree
                     else if (AIFSWait != null) { if (AIFSWait(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWaitAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFWait != null) { var ___res = ATFWait(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSWait != null) { var ___res = ATFSWait(sender); activeID = -1; return ___res; }
-                if (ATFPWait != null) { var ___res = ATFPWait(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFWait != null) { var result = ATFWait(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSWait != null) { var result = ATFSWait(sender); activeID = -1; return result; }
+                if (ATFPWait != null) { var result = ATFPWait(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
         }
-        var ___res2 = agent.Tick(sender, init);
+        var agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return ___res2;
+        return agentResult;
     }
 
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)

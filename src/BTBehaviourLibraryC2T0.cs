@@ -175,10 +175,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (AIFSWalkRandomDir != null) { if (AIFSWalkRandomDir(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFWalkRandomDir != null) { var ___res = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSWalkRandomDir != null) { var ___res = ATFSWalkRandomDir(sender); activeID = -1; return ___res; }
-                if (ATFPWalkRandomDir != null) { var ___res = ATFPWalkRandomDir(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFWalkRandomDir != null) { var result = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSWalkRandomDir != null) { var result = ATFSWalkRandomDir(sender); activeID = -1; return result; }
+                if (ATFPWalkRandomDir != null) { var result = ATFPWalkRandomDir(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 3:
                 if (init)
@@ -187,10 +187,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (AIFSWait != null) { if (AIFSWait(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWaitAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFWait != null) { var ___res = ATFWait(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSWait != null) { var ___res = ATFSWait(sender); activeID = -1; return ___res; }
-                if (ATFPWait != null) { var ___res = ATFPWait(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFWait != null) { var result = ATFWait(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSWait != null) { var result = ATFSWait(sender); activeID = -1; return result; }
+                if (ATFPWait != null) { var result = ATFPWait(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 8:
                 if (init)
@@ -199,10 +199,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (AIFSDestroy != null) { if (AIFSDestroy(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDestroyAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFDestroy != null) { var ___res = ATFDestroy(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSDestroy != null) { var ___res = ATFSDestroy(sender); activeID = -1; return ___res; }
-                if (ATFPDestroy != null) { var ___res = ATFPDestroy(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFDestroy != null) { var result = ATFDestroy(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSDestroy != null) { var result = ATFSDestroy(sender); activeID = -1; return result; }
+                if (ATFPDestroy != null) { var result = ATFPDestroy(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 9:
                 if (init)
@@ -211,10 +211,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (AIFSNotifyDeath != null) { if (AIFSNotifyDeath(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitNotifyDeathAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFNotifyDeath != null) { var ___res = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSNotifyDeath != null) { var ___res = ATFSNotifyDeath(sender); activeID = -1; return ___res; }
-                if (ATFPNotifyDeath != null) { var ___res = ATFPNotifyDeath(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFNotifyDeath != null) { var result = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSNotifyDeath != null) { var result = ATFSNotifyDeath(sender); activeID = -1; return result; }
+                if (ATFPNotifyDeath != null) { var result = ATFPNotifyDeath(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 10:
                 if (init)
@@ -223,10 +223,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (AIFSAdjustExperience != null) { if (AIFSAdjustExperience(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFAdjustExperience != null) { var ___res = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSAdjustExperience != null) { var ___res = ATFSAdjustExperience(sender); activeID = -1; return ___res; }
-                if (ATFPAdjustExperience != null) { var ___res = ATFPAdjustExperience(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFAdjustExperience != null) { var result = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSAdjustExperience != null) { var result = ATFSAdjustExperience(sender); activeID = -1; return result; }
+                if (ATFPAdjustExperience != null) { var result = ATFPAdjustExperience(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 11:
                 if (init)
@@ -235,10 +235,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (AIFSDieEffect != null) { if (AIFSDieEffect(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitDieEffectAction(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (ATFDieEffect != null) { var ___res = ATFDieEffect(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSDieEffect != null) { var ___res = ATFSDieEffect(sender); activeID = -1; return ___res; }
-                if (ATFPDieEffect != null) { var ___res = ATFPDieEffect(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (ATFDieEffect != null) { var result = ATFDieEffect(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSDieEffect != null) { var result = ATFSDieEffect(sender); activeID = -1; return result; }
+                if (ATFPDieEffect != null) { var result = ATFPDieEffect(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 25:
                 if (init)
@@ -246,9 +246,9 @@ public class BTBehaviourLibraryC2T0 : Tree
                     if (AIFTeleportToTarget != null) { if (AIFTeleportToTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (AIFSTeleportToTarget != null) { if (AIFSTeleportToTarget(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                 }
-                if (ATFTeleportToTarget != null) { var ___res = ATFTeleportToTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSTeleportToTarget != null) { var ___res = ATFSTeleportToTarget(sender); activeID = -1; return ___res; }
-                if (ATFPTeleportToTarget != null) { var ___res = ATFPTeleportToTarget(); activeID = -1; return ___res; }
+                if (ATFTeleportToTarget != null) { var result = ATFTeleportToTarget(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSTeleportToTarget != null) { var result = ATFSTeleportToTarget(sender); activeID = -1; return result; }
+                if (ATFPTeleportToTarget != null) { var result = ATFPTeleportToTarget(); activeID = -1; return result; }
                 break;
             case 26:
                 if (init)
@@ -256,9 +256,9 @@ public class BTBehaviourLibraryC2T0 : Tree
                     if (AIFTeleportToPlayer != null) { if (AIFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (AIFSTeleportToPlayer != null) { if (AIFSTeleportToPlayer(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                 }
-                if (ATFTeleportToPlayer != null) { var ___res = ATFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (ATFSTeleportToPlayer != null) { var ___res = ATFSTeleportToPlayer(sender); activeID = -1; return ___res; }
-                if (ATFPTeleportToPlayer != null) { var ___res = ATFPTeleportToPlayer(); activeID = -1; return ___res; }
+                if (ATFTeleportToPlayer != null) { var result = ATFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (ATFSTeleportToPlayer != null) { var result = ATFSTeleportToPlayer(sender); activeID = -1; return result; }
+                if (ATFPTeleportToPlayer != null) { var result = ATFPTeleportToPlayer(); activeID = -1; return result; }
                 break;
             case 29:
                 if (init)
@@ -267,10 +267,10 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (DIFSWhileAlive != null) { if (DIFSWhileAlive(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhileAliveDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhileAlive != null) { var ___res = DTFWhileAlive(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (DTFSWhileAlive != null) { var ___res = DTFSWhileAlive(sender); activeID = -1; return ___res; }
-                if (DTFPWhileAlive != null) { var ___res = DTFPWhileAlive(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileAliveDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (DTFWhileAlive != null) { var result = DTFWhileAlive(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (DTFSWhileAlive != null) { var result = DTFSWhileAlive(sender); activeID = -1; return result; }
+                if (DTFPWhileAlive != null) { var result = DTFPWhileAlive(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileAliveDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
             case 40:
                 if (init)
@@ -279,15 +279,15 @@ public class BTBehaviourLibraryC2T0 : Tree
                     else if (DIFSWhilePlayerNotInRange != null) { if (DIFSWhilePlayerNotInRange(sender) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; } }
                     else if (agent is BABehaviourLibrary_BehaviourImpl && ((BABehaviourLibrary_BehaviourImpl)agent).InitWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure) { activeID = -1; return BehaveResult.Failure; }
                 }
-                if (DTFWhilePlayerNotInRange != null) { var ___res = DTFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
-                if (DTFSWhilePlayerNotInRange != null) { var ___res = DTFSWhilePlayerNotInRange(sender); activeID = -1; return ___res; }
-                if (DTFPWhilePlayerNotInRange != null) { var ___res = DTFPWhilePlayerNotInRange(); activeID = -1; return ___res; }
-                if (agent is BABehaviourLibrary_BehaviourImpl) { var ___res = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return ___res; }
+                if (DTFWhilePlayerNotInRange != null) { var result = DTFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
+                if (DTFSWhilePlayerNotInRange != null) { var result = DTFSWhilePlayerNotInRange(sender); activeID = -1; return result; }
+                if (DTFPWhilePlayerNotInRange != null) { var result = DTFPWhilePlayerNotInRange(); activeID = -1; return result; }
+                if (agent is BABehaviourLibrary_BehaviourImpl) { var result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhilePlayerNotInRangeDecorator(sender, stringParameter, floatParameter, agent, data); activeID = -1; return result; }
                 break;
         }
-        var ___res2 = agent.Tick(sender, init);
+        var agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return ___res2;
+        return agentResult;
     }
 
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)

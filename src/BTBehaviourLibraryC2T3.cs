@@ -290,9 +290,9 @@ public class BTBehaviourLibraryC2T3 : Tree
         }
         #endregion
         // Activty not implemented, tick with agent.
-        BehaveResult result2 = agent.Tick(sender, init);
+        BehaveResult agentResult = agent.Tick(sender, init);
         activeID = -1;
-        return result2;
+        return agentResult;
     }
     
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, object data)
