@@ -543,42 +543,42 @@ public class BTBehaviourLibraryC2T3 : Tree
         if ( target != null )
         {
             Type agentType = target.GetType();
-            MethodInfo method, method2, method3;
-            bool forwardShort, forwardShort2, forwardShort3;
-            bool forwardProperty2, forwardProperty3;
-            forwardShort = forwardShort2 = forwardShort3 = false;
-            forwardProperty2 = forwardProperty3 = false;
+            MethodInfo initMethod, tickMethod, resetMethod;
+            bool initIsShort, tickIsShort, resetIsShort;
+            bool tickIsProperty, resetIsProperty;
+            initIsShort = tickIsShort = resetIsShort = false;
+            tickIsProperty = resetIsProperty = false;
             
             #region // Register TeleportToTarget - TeleportToTargetID
-            method = agentType.GetMethod("InitTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
+            initMethod = agentType.GetMethod("InitTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
             // A method with the right name and parameters but the wrong return type is treated as
             // absent, so it can fall back to the short overload instead of failing in
             // CreateDelegate.
-            if ( method != null && method.ReturnType != typeof(BehaveResult) ) method = null;
-            method2 = agentType.GetMethod("TickTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
-            if ( method2 != null && method2.ReturnType != typeof(BehaveResult) ) method2 = null;
-            method3 = agentType.GetMethod("ResetTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
+            if ( initMethod != null && initMethod.ReturnType != typeof(BehaveResult) ) initMethod = null;
+            tickMethod = agentType.GetMethod("TickTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
+            if ( tickMethod != null && tickMethod.ReturnType != typeof(BehaveResult) ) tickMethod = null;
+            resetMethod = agentType.GetMethod("ResetTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
             // Reset handlers must return void; a reset method that returns a value is ignored.
-            if ( method3 != null && method3.ReturnType != typeof(void) ) method3 = null;
-            if ( method == null )
+            if ( resetMethod != null && resetMethod.ReturnType != typeof(void) ) resetMethod = null;
+            if ( initMethod == null )
             {
-                method = agentType.GetMethod("InitTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
-                if ( method != null && method.ReturnType != typeof(BehaveResult) ) method = null;
-                // forwardShort records which signature was found, so that the matching delegate
+                initMethod = agentType.GetMethod("InitTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
+                if ( initMethod != null && initMethod.ReturnType != typeof(BehaveResult) ) initMethod = null;
+                // initIsShort records which signature was found, so that the matching delegate
                 // type is created below.
-                forwardShort = (method != null);
+                initIsShort = (initMethod != null);
             }
-            if ( method2 == null )
+            if ( tickMethod == null )
             {
-                method2 = agentType.GetMethod("TickTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
-                if ( method2 != null && method2.ReturnType != typeof(BehaveResult) ) method2 = null;
-                forwardShort2 = (method2 != null);
+                tickMethod = agentType.GetMethod("TickTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
+                if ( tickMethod != null && tickMethod.ReturnType != typeof(BehaveResult) ) tickMethod = null;
+                tickIsShort = (tickMethod != null);
             }
-            if ( method3 == null )
+            if ( resetMethod == null )
             {
-                method3 = agentType.GetMethod("ResetTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
-                if ( method3 != null && method3.ReturnType != typeof(void) ) method3 = null;
-                forwardShort3 = (method3 != null);
+                resetMethod = agentType.GetMethod("ResetTeleportToTargetAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
+                if ( resetMethod != null && resetMethod.ReturnType != typeof(void) ) resetMethod = null;
+                resetIsShort = (resetMethod != null);
             }
             // The property must be of type BehaveResult and take no index parameters. Its getter
             // serves as the tick handler and its setter as the reset handler.
@@ -587,66 +587,66 @@ public class BTBehaviourLibraryC2T3 : Tree
             {
                 // The property is used only for slots where no method was found, so a Tick or
                 // Reset method takes precedence over it.
-                if ( method2 == null )
+                if ( tickMethod == null )
                 {
                     // GetGetMethod() without an argument returns only a public accessor. A
                     // non-public getter yields null, and then no tick handler is registered, even
-                    // though forwardProperty2 is set.
-                    method2 = property.GetGetMethod();
-                    forwardProperty2 = true;
+                    // though tickIsProperty is set.
+                    tickMethod = property.GetGetMethod();
+                    tickIsProperty = true;
                 }
-                if ( method3 == null )
+                if ( resetMethod == null )
                 {
                     // A read-only property, or one with a non-public setter, yields null here, and
                     // no reset handler is registered.
-                    method3 = property.GetSetMethod();
-                    forwardProperty3 = true;
+                    resetMethod = property.GetSetMethod();
+                    resetIsProperty = true;
                 }
             }
-            if ( method != null )
+            if ( initMethod != null )
             {
-                if ( forwardShort )
+                if ( initIsShort )
                 {
-                    SetInitForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method.IsStatic ? null : target, method));
+                    SetInitForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), initMethod.IsStatic ? null : target, initMethod));
                 }
                 else
                 {
-                    SetInitForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method.IsStatic ? null : target, method));
+                    SetInitForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), initMethod.IsStatic ? null : target, initMethod));
                 }
             }
-            if ( method2 != null )
+            if ( tickMethod != null )
             {
-                if ( forwardProperty2 )
+                if ( tickIsProperty )
                 {
-                    SetTickForward(25, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), method2.IsStatic ? null : target, method2));
+                    SetTickForward(25, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), tickMethod.IsStatic ? null : target, tickMethod));
                 }
                 else
                 {
-                    if ( forwardShort2 )
+                    if ( tickIsShort )
                     {
-                        SetTickForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method2.IsStatic ? null : target, method2));
+                        SetTickForward(25, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), tickMethod.IsStatic ? null : target, tickMethod));
                     }
                     else
                     {
-                        SetTickForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method2.IsStatic ? null : target, method2));
+                        SetTickForward(25, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), tickMethod.IsStatic ? null : target, tickMethod));
                     }
                 }
             }
-            if ( method3 != null )
+            if ( resetMethod != null )
             {
-                if ( forwardProperty3 )
+                if ( resetIsProperty )
                 {
-                    SetResetForward(25, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), method3.IsStatic ? null : target, method3));
+                    SetResetForward(25, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), resetMethod.IsStatic ? null : target, resetMethod));
                 }
                 else
                 {
-                    if ( forwardShort3 )
+                    if ( resetIsShort )
                     {
-                        SetResetForward(25, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), method3.IsStatic ? null : target, method3));
+                        SetResetForward(25, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), resetMethod.IsStatic ? null : target, resetMethod));
                     }
                     else
                     {
-                        SetResetForward(25, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), method3.IsStatic ? null : target, method3));
+                        SetResetForward(25, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), resetMethod.IsStatic ? null : target, resetMethod));
                     }
                 }
             }
@@ -654,92 +654,92 @@ public class BTBehaviourLibraryC2T3 : Tree
             // The flags are reused for the second action and must start false. Otherwise a short
             // or property match from TeleportToTarget would choose the wrong delegate type for
             // TeleportToPlayer.
-            forwardShort = forwardShort2 = forwardShort3 = false;
-            forwardProperty2 = forwardProperty3 = false;
+            initIsShort = tickIsShort = resetIsShort = false;
+            tickIsProperty = resetIsProperty = false;
             
             #region // Register TeleportToPlayer - TeleportToPlayerID
-            method = agentType.GetMethod("InitTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
-            if ( method != null && method.ReturnType != typeof(BehaveResult) ) method = null;
-            method2 = agentType.GetMethod("TickTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
-            if ( method2 != null && method2.ReturnType != typeof(BehaveResult) ) method2 = null;
-            method3 = agentType.GetMethod("ResetTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
-            if ( method3 != null && method3.ReturnType != typeof(void) ) method3 = null;
-            if ( method == null )
+            initMethod = agentType.GetMethod("InitTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
+            if ( initMethod != null && initMethod.ReturnType != typeof(BehaveResult) ) initMethod = null;
+            tickMethod = agentType.GetMethod("TickTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
+            if ( tickMethod != null && tickMethod.ReturnType != typeof(BehaveResult) ) tickMethod = null;
+            resetMethod = agentType.GetMethod("ResetTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
+            if ( resetMethod != null && resetMethod.ReturnType != typeof(void) ) resetMethod = null;
+            if ( initMethod == null )
             {
-                method = agentType.GetMethod("InitTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
-                if ( method != null && method.ReturnType != typeof(BehaveResult) ) method = null;
-                forwardShort = (method != null);
+                initMethod = agentType.GetMethod("InitTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
+                if ( initMethod != null && initMethod.ReturnType != typeof(BehaveResult) ) initMethod = null;
+                initIsShort = (initMethod != null);
             }
-            if ( method2 == null )
+            if ( tickMethod == null )
             {
-                method2 = agentType.GetMethod("TickTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
-                if ( method2 != null && method2.ReturnType != typeof(BehaveResult) ) method2 = null;
-                forwardShort2 = (method2 != null);
+                tickMethod = agentType.GetMethod("TickTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
+                if ( tickMethod != null && tickMethod.ReturnType != typeof(BehaveResult) ) tickMethod = null;
+                tickIsShort = (tickMethod != null);
             }
-            if ( method3 == null )
+            if ( resetMethod == null )
             {
-                method3 = agentType.GetMethod("ResetTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
-                if ( method3 != null && method3.ReturnType != typeof(void) ) method3 = null;
-                forwardShort3 = (method3 != null);
+                resetMethod = agentType.GetMethod("ResetTeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, new Type[] { typeof(Tree) }, null);
+                if ( resetMethod != null && resetMethod.ReturnType != typeof(void) ) resetMethod = null;
+                resetIsShort = (resetMethod != null);
             }
             property = agentType.GetProperty("TeleportToPlayerAction", (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static), null, typeof(BehaveResult), new Type[] { }, null);
             if ( property != null )
             {
-                if ( method2 == null )
+                if ( tickMethod == null )
                 {
-                    method2 = property.GetGetMethod();
-                    forwardProperty2 = true;
+                    tickMethod = property.GetGetMethod();
+                    tickIsProperty = true;
                 }
-                if ( method3 == null )
+                if ( resetMethod == null )
                 {
-                    method3 = property.GetSetMethod();
-                    forwardProperty3 = true;
+                    resetMethod = property.GetSetMethod();
+                    resetIsProperty = true;
                 }
             }
-            if ( method != null )
+            if ( initMethod != null )
             {
-                if ( forwardShort )
+                if ( initIsShort )
                 {
-                    SetInitForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method.IsStatic ? null : target, method));
+                    SetInitForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), initMethod.IsStatic ? null : target, initMethod));
                 }
                 else
                 {
-                    SetInitForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method.IsStatic ? null : target, method));
+                    SetInitForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), initMethod.IsStatic ? null : target, initMethod));
                 }
             }
-            if ( method2 != null )
+            if ( tickMethod != null )
             {
-                if ( forwardProperty2 )
+                if ( tickIsProperty )
                 {
-                    SetTickForward(26, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), method2.IsStatic ? null : target, method2));
+                    SetTickForward(26, ( TickForwardProperty )System.Delegate.CreateDelegate(typeof(TickForwardProperty), tickMethod.IsStatic ? null : target, tickMethod));
                 }
                 else
                 {
-                    if ( forwardShort2 )
+                    if ( tickIsShort )
                     {
-                        SetTickForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), method2.IsStatic ? null : target, method2));
+                        SetTickForward(26, ( TickForwardShort )System.Delegate.CreateDelegate(typeof(TickForwardShort), tickMethod.IsStatic ? null : target, tickMethod));
                     }
                     else
                     {
-                        SetTickForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), method2.IsStatic ? null : target, method2));
+                        SetTickForward(26, ( TickForward )System.Delegate.CreateDelegate(typeof(TickForward), tickMethod.IsStatic ? null : target, tickMethod));
                     }
                 }
             }
-            if ( method3 != null )
+            if ( resetMethod != null )
             {
-                if ( forwardProperty3 )
+                if ( resetIsProperty )
                 {
-                    SetResetForward(26, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), method3.IsStatic ? null : target, method3));
+                    SetResetForward(26, ( ResetForwardProperty )System.Delegate.CreateDelegate(typeof(ResetForwardProperty), resetMethod.IsStatic ? null : target, resetMethod));
                 }
                 else
                 {
-                    if ( forwardShort3 )
+                    if ( resetIsShort )
                     {
-                        SetResetForward(26, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), method3.IsStatic ? null : target, method3));
+                        SetResetForward(26, ( ResetForwardShort )System.Delegate.CreateDelegate(typeof(ResetForwardShort), resetMethod.IsStatic ? null : target, resetMethod));
                     }
                     else
                     {
-                        SetResetForward(26, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), method3.IsStatic ? null : target, method3));
+                        SetResetForward(26, ( ResetForward )System.Delegate.CreateDelegate(typeof(ResetForward), resetMethod.IsStatic ? null : target, resetMethod));
                     }
                 }
             }
