@@ -61,32 +61,30 @@ switch (id)
 		// them runs, and its result is returned unchanged.
 		if (ATFStartAnimation != null)
 		{ 
-			// The variable is named success, but it carries any result, including Running and
-			// Failure.
-			BehaveResult success = ATFStartAnimation(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFStartAnimation(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSStartAnimation != null)
 		{ 
-			BehaveResult success = ATFSStartAnimation(sender);
+			BehaveResult result = ATFSStartAnimation(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPStartAnimation != null)
 		{ 
-			BehaveResult success = ATFPStartAnimation();
+			BehaveResult result = ATFPStartAnimation();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		// This is the last handler for the node. If the agent is not of this type and no hook is
 		// set, the switch breaks, and the generic agent.Tick below handles the node.
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickStartAnimationAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickStartAnimationAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		// Reaching this point means nothing handled the node, so control moves to the generic
 		// fallback after the switch.
@@ -125,28 +123,28 @@ switch (id)
 		// parameterless, then the agent.
 		if (ATFWait != null)
 		{ 
-			BehaveResult success = ATFWait(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFWait(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSWait != null)
 		{ 
-			BehaveResult success = ATFSWait(sender);
+			BehaveResult result = ATFSWait(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPWait != null)
 		{ 
-			BehaveResult success = ATFPWait();
+			BehaveResult result = ATFPWait();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWaitAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 4: // Stop
@@ -181,28 +179,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFStop != null)
 		{ 
-			BehaveResult success = ATFStop(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFStop(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSStop != null)
 		{ 
-			BehaveResult success = ATFSStop(sender);
+			BehaveResult result = ATFSStop(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPStop != null)
 		{ 
-			BehaveResult success = ATFPStop();
+			BehaveResult result = ATFPStop();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickStopAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickStopAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 8: // Destroy
@@ -238,28 +236,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFDestroy != null)
 		{ 
-			BehaveResult success = ATFDestroy(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFDestroy(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSDestroy != null)
 		{ 
-			BehaveResult success = ATFSDestroy(sender);
+			BehaveResult result = ATFSDestroy(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPDestroy != null)
 		{ 
-			BehaveResult success = ATFPDestroy();
+			BehaveResult result = ATFPDestroy();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDestroyAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 9: // Notify death
@@ -294,28 +292,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFNotifyDeath != null)
 		{ 
-			BehaveResult success = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFNotifyDeath(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSNotifyDeath != null)
 		{ 
-			BehaveResult success = ATFSNotifyDeath(sender);
+			BehaveResult result = ATFSNotifyDeath(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPNotifyDeath != null)
 		{ 
-			BehaveResult success = ATFPNotifyDeath();
+			BehaveResult result = ATFPNotifyDeath();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickNotifyDeathAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 10: // Adjust experience
@@ -350,28 +348,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFAdjustExperience != null)
 		{ 
-			BehaveResult success = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFAdjustExperience(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSAdjustExperience != null)
 		{ 
-			BehaveResult success = ATFSAdjustExperience(sender);
+			BehaveResult result = ATFSAdjustExperience(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPAdjustExperience != null)
 		{ 
-			BehaveResult success = ATFPAdjustExperience();
+			BehaveResult result = ATFPAdjustExperience();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAdjustExperienceAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 11: // Die effect
@@ -406,28 +404,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFDieEffect != null)
 		{ 
-			BehaveResult success = ATFDieEffect(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFDieEffect(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSDieEffect != null)
 		{ 
-			BehaveResult success = ATFSDieEffect(sender);
+			BehaveResult result = ATFSDieEffect(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPDieEffect != null)
 		{ 
-			BehaveResult success = ATFPDieEffect();
+			BehaveResult result = ATFPDieEffect();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDieEffectAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 2: // Walk random dir
@@ -462,28 +460,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFWalkRandomDir != null)
 		{ 
-			BehaveResult success = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFWalkRandomDir(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSWalkRandomDir != null)
 		{ 
-			BehaveResult success = ATFSWalkRandomDir(sender);
+			BehaveResult result = ATFSWalkRandomDir(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPWalkRandomDir != null)
 		{ 
-			BehaveResult success = ATFPWalkRandomDir();
+			BehaveResult result = ATFPWalkRandomDir();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWalkRandomDirAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 5: // Seek target
@@ -518,28 +516,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFSeekTarget != null)
 		{ 
-			BehaveResult success = ATFSeekTarget(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFSeekTarget(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSSeekTarget != null)
 		{ 
-			BehaveResult success = ATFSSeekTarget(sender);
+			BehaveResult result = ATFSSeekTarget(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPSeekTarget != null)
 		{ 
-			BehaveResult success = ATFPSeekTarget();
+			BehaveResult result = ATFPSeekTarget();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickSeekTargetAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickSeekTargetAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 6: // Attack
@@ -574,28 +572,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFAttack != null)
 		{ 
-			BehaveResult success = ATFAttack(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFAttack(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSAttack != null)
 		{ 
-			BehaveResult success = ATFSAttack(sender);
+			BehaveResult result = ATFSAttack(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPAttack != null)
 		{ 
-			BehaveResult success = ATFPAttack();
+			BehaveResult result = ATFPAttack();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickAttackAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickAttackAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 7: // Evade target
@@ -630,28 +628,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFEvadeTarget != null)
 		{ 
-			BehaveResult success = ATFEvadeTarget(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFEvadeTarget(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSEvadeTarget != null)
 		{ 
-			BehaveResult success = ATFSEvadeTarget(sender);
+			BehaveResult result = ATFSEvadeTarget(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPEvadeTarget != null)
 		{ 
-			BehaveResult success = ATFPEvadeTarget();
+			BehaveResult result = ATFPEvadeTarget();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickEvadeTargetAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickEvadeTargetAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 12: // Send message
@@ -686,28 +684,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 1.
 		if (ATFSendMessage != null)
 		{ 
-			BehaveResult success = ATFSendMessage(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = ATFSendMessage(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFSSendMessage != null)
 		{ 
-			BehaveResult success = ATFSSendMessage(sender);
+			BehaveResult result = ATFSSendMessage(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (ATFPSendMessage != null)
 		{ 
-			BehaveResult success = ATFPSendMessage();
+			BehaveResult result = ATFPSendMessage();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickSendMessageAction(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickSendMessageAction(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	// The decorator cases use the DIF and DTF hook families instead of AIF and ATF. They also call
@@ -747,28 +745,28 @@ switch (id)
 		// the actions.
 		if (DTFDuration != null)
 		{ 
-			BehaveResult success = DTFDuration(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFDuration(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSDuration != null)
 		{ 
-			BehaveResult success = DTFSDuration(sender);
+			BehaveResult result = DTFSDuration(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPDuration != null)
 		{ 
-			BehaveResult success = DTFPDuration();
+			BehaveResult result = DTFPDuration();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickDurationDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickDurationDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 30: // While target not in range
@@ -803,28 +801,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileTargetNotInRange != null)
 		{ 
-			BehaveResult success = DTFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileTargetNotInRange != null)
 		{ 
-			BehaveResult success = DTFSWhileTargetNotInRange(sender);
+			BehaveResult result = DTFSWhileTargetNotInRange(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileTargetNotInRange != null)
 		{ 
-			BehaveResult success = DTFPWhileTargetNotInRange();
+			BehaveResult result = DTFPWhileTargetNotInRange();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetNotInRangeDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetNotInRangeDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 31: // While target in range
@@ -859,28 +857,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileTargetInRange != null)
 		{ 
-			BehaveResult success = DTFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileTargetInRange != null)
 		{ 
-			BehaveResult success = DTFSWhileTargetInRange(sender);
+			BehaveResult result = DTFSWhileTargetInRange(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileTargetInRange != null)
 		{ 
-			BehaveResult success = DTFPWhileTargetInRange();
+			BehaveResult result = DTFPWhileTargetInRange();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetInRangeDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetInRangeDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 32: // While health
@@ -915,28 +913,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileHealth != null)
 		{ 
-			BehaveResult success = DTFWhileHealth(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileHealth(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileHealth != null)
 		{ 
-			BehaveResult success = DTFSWhileHealth(sender);
+			BehaveResult result = DTFSWhileHealth(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileHealth != null)
 		{ 
-			BehaveResult success = DTFPWhileHealth();
+			BehaveResult result = DTFPWhileHealth();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileHealthDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileHealthDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 33: // While not health
@@ -971,28 +969,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileNotHealth != null)
 		{ 
-			BehaveResult success = DTFWhileNotHealth(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileNotHealth(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileNotHealth != null)
 		{ 
-			BehaveResult success = DTFSWhileNotHealth(sender);
+			BehaveResult result = DTFSWhileNotHealth(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileNotHealth != null)
 		{ 
-			BehaveResult success = DTFPWhileNotHealth();
+			BehaveResult result = DTFPWhileNotHealth();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotHealthDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotHealthDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 29: // While alive
@@ -1027,28 +1025,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileAlive != null)
 		{ 
-			BehaveResult success = DTFWhileAlive(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileAlive(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileAlive != null)
 		{ 
-			BehaveResult success = DTFSWhileAlive(sender);
+			BehaveResult result = DTFSWhileAlive(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileAlive != null)
 		{ 
-			BehaveResult success = DTFPWhileAlive();
+			BehaveResult result = DTFPWhileAlive();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileAliveDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileAliveDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 34: // While not creative
@@ -1083,28 +1081,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileNotCreative != null)
 		{ 
-			BehaveResult success = DTFWhileNotCreative(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileNotCreative(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileNotCreative != null)
 		{ 
-			BehaveResult success = DTFSWhileNotCreative(sender);
+			BehaveResult result = DTFSWhileNotCreative(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileNotCreative != null)
 		{ 
-			BehaveResult success = DTFPWhileNotCreative();
+			BehaveResult result = DTFPWhileNotCreative();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotCreativeDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotCreativeDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 35: // While target is player
@@ -1139,28 +1137,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileTargetIsPlayer != null)
 		{ 
-			BehaveResult success = DTFWhileTargetIsPlayer(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileTargetIsPlayer(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileTargetIsPlayer != null)
 		{ 
-			BehaveResult success = DTFSWhileTargetIsPlayer(sender);
+			BehaveResult result = DTFSWhileTargetIsPlayer(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileTargetIsPlayer != null)
 		{ 
-			BehaveResult success = DTFPWhileTargetIsPlayer();
+			BehaveResult result = DTFPWhileTargetIsPlayer();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetIsPlayerDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetIsPlayerDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 36: // While target not player
@@ -1195,28 +1193,28 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileTargetNotPlayer != null)
 		{ 
-			BehaveResult success = DTFWhileTargetNotPlayer(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileTargetNotPlayer(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileTargetNotPlayer != null)
 		{ 
-			BehaveResult success = DTFSWhileTargetNotPlayer(sender);
+			BehaveResult result = DTFSWhileTargetNotPlayer(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileTargetNotPlayer != null)
 		{ 
-			BehaveResult success = DTFPWhileTargetNotPlayer();
+			BehaveResult result = DTFPWhileTargetNotPlayer();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetNotPlayerDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileTargetNotPlayerDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 	case 37: // While not angry
@@ -1251,39 +1249,39 @@ switch (id)
 		// The tick phase has the same priority order as in case 28.
 		if (DTFWhileNotAngry != null)
 		{ 
-			BehaveResult success = DTFWhileNotAngry(sender, stringParameter, floatParameter, agent, data);
+			BehaveResult result = DTFWhileNotAngry(sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFSWhileNotAngry != null)
 		{ 
-			BehaveResult success = DTFSWhileNotAngry(sender);
+			BehaveResult result = DTFSWhileNotAngry(sender);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (DTFPWhileNotAngry != null)
 		{ 
-			BehaveResult success = DTFPWhileNotAngry();
+			BehaveResult result = DTFPWhileNotAngry();
 			activeID = -1;
-			return success;
+			return result;
 		}
 		if (agent is BABehaviourLibrary_BehaviourImpl)
 		{
-			BehaveResult success = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotAngryDecorator(
+			BehaveResult result = ((BABehaviourLibrary_BehaviourImpl)agent).TickWhileNotAngryDecorator(
 				sender, stringParameter, floatParameter, agent, data);
 			activeID = -1;
-			return success;
+			return result;
 		}
 		break;
 }
 // This is the fallback for unknown ids and for known ids that no hook or agent method handled. It
 // receives only sender and init, so the string, float and data parameters are not passed on.
 // activeID still holds the id during this call.
-BehaveResult result = agent.Tick(sender, init);
+BehaveResult agentResult = agent.Tick(sender, init);
 // The reset happens after agent.Tick returns, so the agent sees the current id while it runs,
 // matching the handled cases.
 activeID = -1;
-return result;
+return agentResult;
 } // override TickAgent
 
     TickForward AIFStartAnimation = null;
