@@ -25,9 +25,7 @@ public partial class BTBehaviourLibraryC0T16 : Tree {
         // can read it without being passed the flag.
         m_Init = init;
         BehaveResult result;
-        // A copy of id is used for the switch; id itself is not changed in this method.
-        int __csTaskID = id;
-        switch (__csTaskID) {
+        switch (id) {
         // Start-animation action. Every case below has the same two phases, so the notes here hold
         // for each of them.
         case 1:
