@@ -34,10 +34,9 @@ public partial class BTBehaviourLibraryC0T31 : Behave.Runtime.Tree
 
 
 	/// <summary>
-	/// The cast selects the IAgent overload of the main constructor. reflectAgent is false, so no
-	/// reflection is done for this agent type.
+	/// reflectAgent is false, so no reflection is done for this agent type.
 	/// </summary>
-	internal BTBehaviourLibraryC0T31(BABehaviourLibrary_BehaviourImpl agent) : this((Behave.Runtime.IAgent)agent, false)
+	internal BTBehaviourLibraryC0T31(BABehaviourLibrary_BehaviourImpl agent) : this(agent, false)
 	{
 
 	}
