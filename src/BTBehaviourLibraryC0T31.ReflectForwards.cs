@@ -33,7 +33,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			// GetMethod matches on name and parameters, not on return type, so a method with the
 			// right parameters but the wrong return type is dropped here. Dropping it lets the
 			// Tree-only form below be tried instead of producing a delegate that would not fit.
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -46,7 +46,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(object)
 			}, null);
 			// Tick handlers must return BehaveResult to be bound, just as init handlers must.
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -60,7 +60,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			}, null);
 			// Reset handlers are the only ones required to return void. A reset that returns
 			// BehaveResult is rejected, and the search moves on to the Tree-only form.
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
@@ -80,7 +80,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				// the Tree alone and none of the string, float, IAgent or object arguments the
 				// full form gets.
 				initMethod = type.GetMethod("InitSpawnChildAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -91,7 +91,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickSpawnChildAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -100,7 +100,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetSpawnChildAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -209,7 +209,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -221,7 +221,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -233,7 +233,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
@@ -243,7 +243,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitJumpTowardTargetAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -252,7 +252,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickJumpTowardTargetAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -261,7 +261,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetJumpTowardTargetAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -339,7 +339,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -351,7 +351,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -363,14 +363,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitDragonSeekTargetAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -379,7 +379,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickDragonSeekTargetAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -388,7 +388,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetDragonSeekTargetAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -465,7 +465,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -477,7 +477,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -489,14 +489,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitJumpAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -505,7 +505,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickJumpAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -514,7 +514,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetJumpAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -595,7 +595,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -607,7 +607,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -621,14 +621,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			}, null);
 			// A five-parameter ResetFlyRandomDirHorisontalAction that returns anything other than
 			// void is discarded. The Tree-only overload, if declared, is bound instead.
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitFlyRandomDirHorisontalAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -637,7 +637,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickFlyRandomDirHorisontalAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -646,7 +646,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetFlyRandomDirHorisontalAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -721,7 +721,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -733,7 +733,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -745,14 +745,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitSeekPlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -761,7 +761,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickSeekPlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -770,7 +770,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetSeekPlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -847,7 +847,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -859,7 +859,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -871,14 +871,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitDragonSeekPlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -887,7 +887,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickDragonSeekPlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -896,7 +896,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetDragonSeekPlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -971,7 +971,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -983,7 +983,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -995,14 +995,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitPetExperienceAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1011,7 +1011,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickPetExperienceAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1020,7 +1020,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetPetExperienceAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1098,7 +1098,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1110,7 +1110,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1122,14 +1122,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitPetLoseExperienceAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1138,7 +1138,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickPetLoseExperienceAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1147,7 +1147,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1225,7 +1225,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1237,7 +1237,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1249,14 +1249,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitFacePlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1265,7 +1265,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickFacePlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1274,7 +1274,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetFacePlayerAction", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1352,7 +1352,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1364,7 +1364,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1376,14 +1376,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhileNotCreativeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1392,7 +1392,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhileNotCreativeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1401,7 +1401,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhileNotCreativeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1479,7 +1479,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1491,7 +1491,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1503,14 +1503,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhileTargetIsPlayerDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1519,7 +1519,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhileTargetIsPlayerDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1528,7 +1528,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhileTargetIsPlayerDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1603,7 +1603,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1615,7 +1615,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1627,14 +1627,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhileTargetNotPlayerDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1643,7 +1643,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhileTargetNotPlayerDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1652,7 +1652,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhileTargetNotPlayerDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1727,7 +1727,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1739,7 +1739,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1751,14 +1751,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhileNotAngryDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1767,7 +1767,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhileNotAngryDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1776,7 +1776,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhileNotAngryDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1851,7 +1851,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1863,7 +1863,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -1875,14 +1875,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitIfCanAttackDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -1891,7 +1891,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickIfCanAttackDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -1900,7 +1900,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetIfCanAttackDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -1977,7 +1977,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -1989,7 +1989,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -2001,14 +2001,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhilePlayerInRangeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -2017,7 +2017,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhilePlayerInRangeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -2026,7 +2026,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhilePlayerInRangeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -2101,7 +2101,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -2113,7 +2113,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -2125,14 +2125,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhilePlayerNotInRangeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -2141,7 +2141,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhilePlayerNotInRangeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -2150,7 +2150,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhilePlayerNotInRangeDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -2225,7 +2225,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -2237,7 +2237,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -2249,14 +2249,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitIfMobHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -2265,7 +2265,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickIfMobHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -2274,7 +2274,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetIfMobHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -2349,7 +2349,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -2361,7 +2361,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -2373,14 +2373,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitIfTargetHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -2389,7 +2389,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickIfTargetHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -2398,7 +2398,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetIfTargetHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -2476,7 +2476,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -2488,7 +2488,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -2500,14 +2500,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitIfPlayerHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -2516,7 +2516,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickIfPlayerHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -2525,7 +2525,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetIfPlayerHighDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
@@ -2600,7 +2600,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+			if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 			{
 				initMethod = null;
 			}
@@ -2612,7 +2612,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+			if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 			{
 				tickMethod = null;
 			}
@@ -2624,14 +2624,14 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 				typeof(IAgent),
 				typeof(object)
 			}, null);
-			if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+			if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 			{
 				resetMethod = null;
 			}
 			if (initMethod == null)
 			{
 				initMethod = type.GetMethod("InitWhileNotHitDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(initMethod != null) || !(initMethod.ReturnType == typeof(BehaveResult)))
+				if (initMethod == null || initMethod.ReturnType != typeof(BehaveResult))
 				{
 					initMethod = null;
 				}
@@ -2640,7 +2640,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (tickMethod == null)
 			{
 				tickMethod = type.GetMethod("TickWhileNotHitDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(tickMethod != null) || !(tickMethod.ReturnType == typeof(BehaveResult)))
+				if (tickMethod == null || tickMethod.ReturnType != typeof(BehaveResult))
 				{
 					tickMethod = null;
 				}
@@ -2649,7 +2649,7 @@ public partial class BTBehaviourLibraryC0T31 : Tree
 			if (resetMethod == null)
 			{
 				resetMethod = type.GetMethod("ResetWhileNotHitDecorator", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, new Type[1] { typeof(Tree) }, null);
-				if (!(resetMethod != null) || !(resetMethod.ReturnType == typeof(void)))
+				if (resetMethod == null || resetMethod.ReturnType != typeof(void))
 				{
 					resetMethod = null;
 				}
