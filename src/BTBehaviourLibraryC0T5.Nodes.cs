@@ -194,20 +194,20 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick0(IAgent agent, Tree sender, object data)
     {
         rst0 = true;
-        BehaveResult ret0;
+        BehaveResult result;
         switch (idx0)
         {
             case 0:
-                ret0 = Tick1(agent, sender, data);
+                result = Tick1(agent, sender, data);
                 break;
             case 1:
-                ret0 = Tick2(agent, sender, data);
+                result = Tick2(agent, sender, data);
                 break;
             default:
                 Reset0(agent, sender, data);
                 return BehaveResult.Success;
         }
-        switch (ret0)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset0(agent, sender, data);
@@ -256,11 +256,11 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
         rst1 = true;
         // The decorator's own result decides how the child is treated, so the child is only ticked
         // after this call returns.
-        BehaveResult ret1 = sender.TickAgent(agent, 29, init1, sender, string.Empty, 0f, data);
+        BehaveResult result = sender.TickAgent(agent, 29, init1, sender, string.Empty, 0f, data);
         // This is recorded after TickAgent returns, so during the call it still holds the
         // previously ticked decorator's id.
         sender.LastTickedDecorator = 29;
-        switch (ret1)
+        switch (result)
         {
             case BehaveResult.Success:
                 switch (Tick12(agent, sender, data))
@@ -311,12 +311,12 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick2(IAgent agent, Tree sender, object data)
     {
         rst2 = true;
-        BehaveResult ret2 = this.ref2.Tick(agent, sender, data);
+        BehaveResult result = this.ref2.Tick(agent, sender, data);
         // activeContext is overwritten by whichever linked sub-tree was ticked last in this tick,
         // so its value reflects only the most recent one. The int from ActiveContext is cast
         // straight to ContextType.
         this.activeContext = (BLBehaviourLibrary.ContextType)this.ref2.ActiveContext;
-        switch (ret2)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset2(agent, sender, data);
@@ -343,9 +343,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick3(IAgent agent, Tree sender, object data)
     {
         rst3 = true;
-        BehaveResult ret3 = this.ref3.Tick(agent, sender, data);
+        BehaveResult result = this.ref3.Tick(agent, sender, data);
         this.activeContext = (BLBehaviourLibrary.ContextType)this.ref3.ActiveContext;
-        switch (ret3)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset3(agent, sender, data);
@@ -370,19 +370,19 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
         rst4 = true;
         // Action 12 is dispatched by the name "ChangeNameColor". The same name must be passed to
         // ResetAgent below.
-        BehaveResult ret4 = sender.TickAgent(agent, 12, init4, sender, "ChangeNameColor", 0f, data);
+        BehaveResult result = sender.TickAgent(agent, 12, init4, sender, "ChangeNameColor", 0f, data);
         sender.LastTickedAction = 12;
         // init4 is cleared only while the action is Running. On Success or Failure it is also
         // restored by Reset4.
-        init4 = ret4 == BehaveResult.Running ? false : true;
-        if (ret4 == BehaveResult.Failure)
+        init4 = result == BehaveResult.Running ? false : true;
+        if (result == BehaveResult.Failure)
         {
             Reset4(agent, sender, data);
             return BehaveResult.Failure;
         }
         else
         {
-            if (ret4 == BehaveResult.Success)
+            if (result == BehaveResult.Success)
             {
                 Reset4(agent, sender, data);
                 return BehaveResult.Success;
@@ -404,9 +404,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
         rst5 = true;
         // Decorator 35 guards the three-step sequence in Tick8. Its failure lets Tick7 proceed to
         // Tick6.
-        BehaveResult ret5 = sender.TickAgent(agent, 35, init5, sender, string.Empty, 0f, data);
+        BehaveResult result = sender.TickAgent(agent, 35, init5, sender, string.Empty, 0f, data);
         sender.LastTickedDecorator = 35;
-        switch (ret5)
+        switch (result)
         {
             case BehaveResult.Success:
                 switch (Tick8(agent, sender, data))
@@ -449,9 +449,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     {
         rst6 = true;
         // Decorator 36 guards linked sub-tree ref10. Its failure counts as success for Tick7.
-        BehaveResult ret6 = sender.TickAgent(agent, 36, init6, sender, string.Empty, 0f, data);
+        BehaveResult result = sender.TickAgent(agent, 36, init6, sender, string.Empty, 0f, data);
         sender.LastTickedDecorator = 36;
-        switch (ret6)
+        switch (result)
         {
             case BehaveResult.Success:
                 switch (Tick10(agent, sender, data))
@@ -493,20 +493,20 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick7(IAgent agent, Tree sender, object data)
     {
         rst7 = true;
-        BehaveResult ret7;
+        BehaveResult result;
         switch (idx7)
         {
             case 0:
-                ret7 = Tick5(agent, sender, data);
+                result = Tick5(agent, sender, data);
                 break;
             case 1:
-                ret7 = Tick6(agent, sender, data);
+                result = Tick6(agent, sender, data);
                 break;
             default:
                 Reset7(agent, sender, data);
                 return BehaveResult.Success;
         }
-        switch (ret7)
+        switch (result)
         {
             // Any failing step resets the whole sequence, so the next tick starts again at step 0.
             case BehaveResult.Failure:
@@ -559,17 +559,17 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick8(IAgent agent, Tree sender, object data)
     {
         rst8 = true;
-        BehaveResult ret8;
+        BehaveResult result;
         switch (idx8)
         {
             case 0:
-                ret8 = Tick9(agent, sender, data);
+                result = Tick9(agent, sender, data);
                 break;
             case 1:
-                ret8 = Tick4(agent, sender, data);
+                result = Tick4(agent, sender, data);
                 break;
             case 2:
-                ret8 = Tick11(agent, sender, data);
+                result = Tick11(agent, sender, data);
                 break;
             // An index past the last step means the sequence already finished. It is cleared and
             // reported as Success.
@@ -577,7 +577,7 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
                 Reset8(agent, sender, data);
                 return BehaveResult.Success;
         }
-        switch (ret8)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset8(agent, sender, data);
@@ -619,9 +619,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
         rst9 = true;
         // Decorator 37 guards linked sub-tree ref3. If it fails, the sequence skips straight to
         // ChangeNameColor.
-        BehaveResult ret9 = sender.TickAgent(agent, 37, init9, sender, string.Empty, 0f, data);
+        BehaveResult result = sender.TickAgent(agent, 37, init9, sender, string.Empty, 0f, data);
         sender.LastTickedDecorator = 37;
-        switch (ret9)
+        switch (result)
         {
             case BehaveResult.Success:
                 switch (Tick3(agent, sender, data))
@@ -663,9 +663,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick10(IAgent agent, Tree sender, object data)
     {
         rst10 = true;
-        BehaveResult ret10 = this.ref10.Tick(agent, sender, data);
+        BehaveResult result = this.ref10.Tick(agent, sender, data);
         this.activeContext = (BLBehaviourLibrary.ContextType)this.ref10.ActiveContext;
-        switch (ret10)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset10(agent, sender, data);
@@ -688,9 +688,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick11(IAgent agent, Tree sender, object data)
     {
         rst11 = true;
-        BehaveResult ret11 = this.ref11.Tick(agent, sender, data);
+        BehaveResult result = this.ref11.Tick(agent, sender, data);
         this.activeContext = (BLBehaviourLibrary.ContextType)this.ref11.ActiveContext;
-        switch (ret11)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset11(agent, sender, data);
@@ -717,20 +717,20 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick12(IAgent agent, Tree sender, object data)
     {
         rst12 = true;
-        BehaveResult ret12;
+        BehaveResult result;
         switch (idx12)
         {
             case 0:
-                ret12 = Tick13(agent, sender, data);
+                result = Tick13(agent, sender, data);
                 break;
             case 1:
-                ret12 = Tick14(agent, sender, data);
+                result = Tick14(agent, sender, data);
                 break;
             default:
                 Reset12(agent, sender, data);
                 return BehaveResult.Success;
         }
-        switch (ret12)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset12(agent, sender, data);
@@ -765,9 +765,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
         rst13 = true;
         // Decorator 34 guards the two-branch sequence in Tick7. Its failure lets Tick12 move on to
         // ref14.
-        BehaveResult ret13 = sender.TickAgent(agent, 34, init13, sender, string.Empty, 0f, data);
+        BehaveResult result = sender.TickAgent(agent, 34, init13, sender, string.Empty, 0f, data);
         sender.LastTickedDecorator = 34;
-        switch (ret13)
+        switch (result)
         {
             case BehaveResult.Success:
                 switch (Tick7(agent, sender, data))
@@ -813,9 +813,9 @@ public partial class BTBehaviourLibraryC0T5 : Behave.Runtime.Tree
     private BehaveResult Tick14(IAgent agent, Tree sender, object data)
     {
         rst14 = true;
-        BehaveResult ret14 = this.ref14.Tick(agent, sender, data);
+        BehaveResult result = this.ref14.Tick(agent, sender, data);
         this.activeContext = (BLBehaviourLibrary.ContextType)this.ref14.ActiveContext;
-        switch (ret14)
+        switch (result)
         {
             case BehaveResult.Failure:
                 Reset14(agent, sender, data);
