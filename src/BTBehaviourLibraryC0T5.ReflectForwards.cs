@@ -36,11 +36,11 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // (Tree) form was found. It picks the delegate type at binding time and has to
                 // agree with the method actually found, or CreateDelegate throws
                 // ArgumentException.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
                 // A property flag becomes true only when its slot was still empty after both
                 // method lookups and the property exists. For a given slot, at most one of the
                 // short flag and the property flag ends up true.
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 // The full form takes (Tree, string, float, IAgent, object). The types array must
                 // match the parameter list exactly, so a handler declaring double instead of float
@@ -81,7 +81,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     // Set only after a correctly typed match, so the flag never describes a method
                     // that was rejected.
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 // Tick falls back in the same order as init: full form first, then the (Tree)
                 // form.
@@ -92,7 +92,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                         typeTickMI = null;
                     // This flag selects TickForwardShort when the tick is bound.
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 // The reset fallback is the one-parameter (Tree) form returning void.
                 if (typeResetMI == null)
@@ -102,7 +102,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                         typeResetMI = null;
                     // This flag selects ResetForwardShort when the reset is bound.
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -121,7 +121,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                         // The getter is a parameterless method returning BehaveResult. That is why
                         // it is bound as TickForwardProperty rather than as either tick form.
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     // The setter fills the reset slot only when no reset method was found,
                     // independently of what happened to tick.
@@ -130,7 +130,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                         // The setter takes one BehaveResult and returns void. A read-only property
                         // returns null here, so no reset is bound for it.
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
@@ -140,7 +140,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     // Init handlers are bound with the tick delegate types, matching their
                     // BehaveResult result. Each delegate is closed over target, so the handler
                     // runs on this agent instance. All three registrations in this block use id 1.
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(1, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(1, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -154,9 +154,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     // the (Tree) method as TickForwardShort, and the full method as TickForward.
                     // Binding a method to a delegate of another shape makes CreateDelegate throw
                     // ArgumentException.
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(1, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(1, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(1, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -166,9 +166,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // then the short form, then the full form.
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(1, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(1, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(1, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -181,8 +181,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // Binds node id 3 from InitWaitAction, TickWaitAction and ResetWaitAction, or from
                 // a WaitAction property. The lookup rules are the same as in the
                 // StartAnimationAction block.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWaitAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -200,7 +200,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -208,7 +208,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -216,7 +216,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -228,19 +228,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // Init, tick and reset for WaitAction all register under id 3.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(3, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(3, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -248,9 +248,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(3, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(3, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(3, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -258,9 +258,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(3, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(3, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(3, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -272,8 +272,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 4 from InitStopAction, TickStopAction and ResetStopAction, or from
                 // a StopAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitStopAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -291,7 +291,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -299,7 +299,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -307,7 +307,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -320,19 +320,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All StopAction registrations use id 4.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(4, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(4, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -340,9 +340,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(4, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(4, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(4, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -350,9 +350,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(4, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(4, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(4, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -364,8 +364,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 8 from InitDestroyAction, TickDestroyAction and
                 // ResetDestroyAction, or from a DestroyAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitDestroyAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -383,7 +383,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -391,7 +391,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -399,7 +399,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -411,19 +411,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All DestroyAction registrations use id 8.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(8, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(8, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -431,9 +431,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(8, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(8, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(8, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -441,9 +441,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(8, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(8, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(8, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -455,8 +455,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 9 from InitNotifyDeathAction, TickNotifyDeathAction and
                 // ResetNotifyDeathAction, or from a NotifyDeathAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitNotifyDeathAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -474,7 +474,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -482,7 +482,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -490,7 +490,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -502,19 +502,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All NotifyDeathAction registrations use id 9.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(9, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(9, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -522,9 +522,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(9, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(9, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(9, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -532,9 +532,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(9, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(9, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(9, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -546,8 +546,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 10 from InitAdjustExperienceAction, TickAdjustExperienceAction and
                 // ResetAdjustExperienceAction, or from an AdjustExperienceAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitAdjustExperienceAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -565,7 +565,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -573,7 +573,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -581,7 +581,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -593,19 +593,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All AdjustExperienceAction registrations use id 10.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(10, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(10, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -613,9 +613,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(10, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(10, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(10, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -623,9 +623,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(10, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(10, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(10, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -637,8 +637,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 11 from InitDieEffectAction, TickDieEffectAction and
                 // ResetDieEffectAction, or from a DieEffectAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitDieEffectAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -656,7 +656,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -664,7 +664,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -672,7 +672,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -685,19 +685,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All DieEffectAction registrations use id 11.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(11, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(11, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -705,9 +705,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(11, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(11, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(11, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -715,9 +715,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(11, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(11, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(11, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -729,8 +729,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 12 from InitSendMessageAction, TickSendMessageAction and
                 // ResetSendMessageAction, or from a SendMessageAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitSendMessageAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -748,7 +748,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -756,7 +756,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -764,7 +764,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -776,19 +776,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All SendMessageAction registrations use id 12.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(12, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(12, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -796,9 +796,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(12, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(12, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(12, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -806,9 +806,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(12, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(12, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(12, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -822,8 +822,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // ResetWalkRandomDirAction, or from a WalkRandomDirAction property. Ids are
                 // literals in each block, so this block uses 2 even though it comes after the
                 // block for 12. Reordering blocks does not change any id.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWalkRandomDirAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -841,7 +841,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -849,7 +849,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -857,7 +857,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -868,19 +868,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WalkRandomDirAction registrations use id 2.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(2, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(2, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -888,9 +888,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(2, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(2, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(2, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -898,9 +898,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(2, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(2, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(2, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -912,8 +912,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 5 from InitSeekTargetAction, TickSeekTargetAction and
                 // ResetSeekTargetAction, or from a SeekTargetAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitSeekTargetAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -931,7 +931,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -939,7 +939,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -947,7 +947,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -960,19 +960,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All SeekTargetAction registrations use id 5.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(5, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(5, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -980,9 +980,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(5, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(5, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(5, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -990,9 +990,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(5, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(5, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(5, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1004,8 +1004,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 6 from InitAttackAction, TickAttackAction and ResetAttackAction,
                 // or from an AttackAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitAttackAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1023,7 +1023,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1031,7 +1031,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1039,7 +1039,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1050,19 +1050,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All AttackAction registrations use id 6.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(6, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(6, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1070,9 +1070,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(6, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(6, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(6, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1080,9 +1080,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(6, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(6, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(6, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1094,8 +1094,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 7 from InitEvadeTargetAction, TickEvadeTargetAction and
                 // ResetEvadeTargetAction, or from an EvadeTargetAction property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitEvadeTargetAction", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1113,7 +1113,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1121,7 +1121,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1129,7 +1129,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1140,19 +1140,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All EvadeTargetAction registrations use id 7.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(7, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(7, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1160,9 +1160,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(7, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(7, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(7, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1170,9 +1170,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(7, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(7, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(7, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1186,8 +1186,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // here treats them differently. This block binds node id 28 from
                 // InitDurationDecorator, TickDurationDecorator and ResetDurationDecorator, or from
                 // a DurationDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitDurationDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1205,7 +1205,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1213,7 +1213,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1221,7 +1221,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1232,19 +1232,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All DurationDecorator registrations use id 28.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(28, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(28, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1252,9 +1252,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(28, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(28, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(28, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1262,9 +1262,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(28, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(28, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(28, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1277,8 +1277,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // Binds node id 30 from InitWhileTargetNotInRangeDecorator,
                 // TickWhileTargetNotInRangeDecorator and ResetWhileTargetNotInRangeDecorator, or
                 // from a WhileTargetNotInRangeDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileTargetNotInRangeDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1296,7 +1296,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1304,7 +1304,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1312,7 +1312,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1323,19 +1323,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileTargetNotInRangeDecorator registrations use id 30.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(30, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(30, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1343,9 +1343,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(30, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(30, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(30, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1353,9 +1353,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(30, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(30, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(30, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1370,8 +1370,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // WhileTargetInRangeDecorator property. The names differ from the block for id 30
                 // only by "Not", so a handler that misses the exact name binds to the other node
                 // or to none.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileTargetInRangeDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1389,7 +1389,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1397,7 +1397,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1405,7 +1405,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1416,19 +1416,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileTargetInRangeDecorator registrations use id 31.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(31, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(31, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1436,9 +1436,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(31, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(31, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(31, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1446,9 +1446,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(31, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(31, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(31, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1460,8 +1460,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 32 from InitWhileHealthDecorator, TickWhileHealthDecorator and
                 // ResetWhileHealthDecorator, or from a WhileHealthDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileHealthDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1479,7 +1479,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1487,7 +1487,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1495,7 +1495,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1506,19 +1506,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileHealthDecorator registrations use id 32.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(32, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(32, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1526,9 +1526,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(32, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(32, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(32, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1536,9 +1536,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(32, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(32, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(32, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1550,8 +1550,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 33 from InitWhileNotHealthDecorator, TickWhileNotHealthDecorator
                 // and ResetWhileNotHealthDecorator, or from a WhileNotHealthDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileNotHealthDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1569,7 +1569,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1577,7 +1577,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1585,7 +1585,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1596,19 +1596,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileNotHealthDecorator registrations use id 33.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(33, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(33, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1616,9 +1616,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(33, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(33, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(33, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1626,9 +1626,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(33, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(33, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(33, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1641,8 +1641,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // Binds node id 29 from InitWhileAliveDecorator, TickWhileAliveDecorator and
                 // ResetWhileAliveDecorator, or from a WhileAliveDecorator property. The id is a
                 // literal, so it is 29 even though this block follows the one for 33.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileAliveDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1660,7 +1660,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1668,7 +1668,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1676,7 +1676,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1687,19 +1687,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileAliveDecorator registrations use id 29.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(29, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(29, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1707,9 +1707,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(29, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(29, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(29, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1717,9 +1717,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(29, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(29, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(29, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1732,8 +1732,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // Binds node id 34 from InitWhileNotCreativeDecorator,
                 // TickWhileNotCreativeDecorator and ResetWhileNotCreativeDecorator, or from a
                 // WhileNotCreativeDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileNotCreativeDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1751,7 +1751,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1759,7 +1759,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1767,7 +1767,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1778,19 +1778,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileNotCreativeDecorator registrations use id 34.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(34, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(34, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1798,9 +1798,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(34, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(34, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(34, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1808,9 +1808,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(34, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(34, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(34, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1823,8 +1823,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // Binds node id 35 from InitWhileTargetIsPlayerDecorator,
                 // TickWhileTargetIsPlayerDecorator and ResetWhileTargetIsPlayerDecorator, or from
                 // a WhileTargetIsPlayerDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileTargetIsPlayerDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1842,7 +1842,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1850,7 +1850,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1858,7 +1858,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1869,19 +1869,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileTargetIsPlayerDecorator registrations use id 35.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(35, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(35, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1889,9 +1889,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(35, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(35, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(35, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1899,9 +1899,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(35, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(35, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(35, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -1914,8 +1914,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                 // Binds node id 36 from InitWhileTargetNotPlayerDecorator,
                 // TickWhileTargetNotPlayerDecorator and ResetWhileTargetNotPlayerDecorator, or
                 // from a WhileTargetNotPlayerDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileTargetNotPlayerDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -1933,7 +1933,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -1941,7 +1941,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -1949,7 +1949,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -1960,19 +1960,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileTargetNotPlayerDecorator registrations use id 36.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(36, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(36, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -1980,9 +1980,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(36, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(36, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(36, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -1990,9 +1990,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(36, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(36, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(36, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
@@ -2004,8 +2004,8 @@ public partial class BTBehaviourLibraryC0T5 : Tree
             {
                 // Binds node id 37 from InitWhileNotAngryDecorator, TickWhileNotAngryDecorator and
                 // ResetWhileNotAngryDecorator, or from a WhileNotAngryDecorator property.
-                bool typeInitIsShort = false, ifTypeTickIsShort = false, typeResetIsShort = false;
-                bool ifActionTickIsProp = false, ifActionResetIsProp = false;
+                bool initIsShort = false, tickIsShort = false, resetIsShort = false;
+                bool tickIsProperty = false, resetIsProperty = false;
 
                 MethodInfo typeInitMI = type.GetMethod("InitWhileNotAngryDecorator", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[] { typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null);
                 if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
@@ -2023,7 +2023,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeInitMI != null && typeInitMI.ReturnType != typeof(BehaveResult))
                         typeInitMI = null;
                     if (typeInitMI != null)
-                        typeInitIsShort = true;
+                        initIsShort = true;
                 }
                 if (typeTickMI == null)
                 {
@@ -2031,7 +2031,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI != null && typeTickMI.ReturnType != typeof(BehaveResult))
                         typeTickMI = null;
                     if (typeTickMI != null)
-                        ifTypeTickIsShort = true;
+                        tickIsShort = true;
                 }
                 if (typeResetMI == null)
                 {
@@ -2039,7 +2039,7 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeResetMI != null && typeResetMI.ReturnType != typeof(void))
                         typeResetMI = null;
                     if (typeResetMI != null)
-                        typeResetIsShort = true;
+                        resetIsShort = true;
                 }
 
 
@@ -2050,19 +2050,19 @@ public partial class BTBehaviourLibraryC0T5 : Tree
                     if (typeTickMI == null)
                     {
                         typeTickMI = typeProperty.GetGetMethod();
-                        ifActionTickIsProp = true;
+                        tickIsProperty = true;
                     }
                     if (typeResetMI == null)
                     {
                         typeResetMI = typeProperty.GetSetMethod();
-                        ifActionResetIsProp = true;
+                        resetIsProperty = true;
                     }
                 }
 
                 // All WhileNotAngryDecorator registrations use id 37.
                 if (typeInitMI != null)
                 {
-                    if (typeInitIsShort)
+                    if (initIsShort)
                         SetInitForward(37, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeInitMI));
                     else
                         SetInitForward(37, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeInitMI));
@@ -2070,9 +2070,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeTickMI != null)
                 {
-                    if (ifActionTickIsProp)
+                    if (tickIsProperty)
                         SetTickForward(37, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, typeTickMI));
-                    else if (ifTypeTickIsShort)
+                    else if (tickIsShort)
                         SetTickForward(37, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, typeTickMI));
                     else
                         SetTickForward(37, (TickForward)Delegate.CreateDelegate(typeof(TickForward), target, typeTickMI));
@@ -2080,9 +2080,9 @@ public partial class BTBehaviourLibraryC0T5 : Tree
 
                 if (typeResetMI != null)
                 {
-                    if (ifActionResetIsProp)
+                    if (resetIsProperty)
                         SetResetForward(37, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, typeResetMI));
-                    else if (typeResetIsShort)
+                    else if (resetIsShort)
                         SetResetForward(37, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, typeResetMI));
                     else
                         SetResetForward(37, (ResetForward)Delegate.CreateDelegate(typeof(ResetForward), target, typeResetMI));
